@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using jdf;
 using BussinesRules;
 
 public partial class register : System.Web.UI.Page
@@ -33,11 +32,6 @@ public partial class register : System.Web.UI.Page
     /// </summary>
     private const int DayTime3ToItemCount = 47;
 
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        
-    }
-
     private void AddDayTime3ToItems(ListItemCollection items)
     {
         for (int i = 0; i < DayTime3ToItemCount; i++)
@@ -46,7 +40,7 @@ public partial class register : System.Web.UI.Page
         }
     }
 
-    private DropDownList BuildDrpCompanyInfDayTime3To()
+    protected DropDownList __BuildControlDrpCompanyInfDayTime3To()
     {
         DropDownList list = new DropDownList();
         // The page field is set before setup, so it points at this same instance once it is
@@ -61,6 +55,11 @@ public partial class register : System.Web.UI.Page
         return list;
     }
 
+    private ListItem BuildDayTime3ToItem(int index)
+    {
+        return new ListItem(CompanyInfDayTimes[index]);
+    }
+
     private void AddCompanyInfDayTimeItems(ListItemCollection items)
     {
         foreach (string time in CompanyInfDayTimes)
@@ -69,7 +68,7 @@ public partial class register : System.Web.UI.Page
         }
     }
 
-    private DropDownList BuildDrpCompanyInfDayTime3From()
+    protected DropDownList __BuildControlDrpCompanyInfDayTime3From()
     {
         DropDownList list = new DropDownList();
         DrpCompanyInfDayTime3From = list;
@@ -81,7 +80,7 @@ public partial class register : System.Web.UI.Page
         return list;
     }
 
-    private CheckBox BuildCHKCompanyInfDayTime3()
+    protected CheckBox __BuildControlCHKCompanyInfDayTime3()
     {
         CheckBox check = new CheckBox();
         CHKCompanyInfDayTime3 = check;

@@ -90,11 +90,11 @@ public partial class register : System.Web.UI.Page
                 // Final.aspx.
                 cormpanyiinfoCusID = Guid.NewGuid().ToString();
                 cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerID", SqlDbType.NVarChar).Value = cormpanyiinfoCusID;
-                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerName", SqlDbType.NVarChar).Value = g.sqlinjection(TXTWopoAdsCustomerName.Text);
-                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerPerson", SqlDbType.NVarChar).Value = g.sqlinjection(TXTWopoAdsCustomerPerson.Text);
-                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerTel", SqlDbType.NVarChar).Value = g.sqlinjection(TXTWopoAdsCustomerTel.Text);
-                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerMobile", SqlDbType.NVarChar).Value = g.sqlinjection(TXTWopoAdsCustomerMobile.Text);
-                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerEmail", SqlDbType.NVarChar).Value = g.sqlinjection(TXTWopoAdsCustomerEmail.Text);
+                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerName", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerName.Text);
+                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerPerson", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerPerson.Text);
+                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerTel", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerTel.Text);
+                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerMobile", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerMobile.Text);
+                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerEmail", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerEmail.Text);
                 // New contacts always start with "0" in EmailValidate.
                 cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerEmailValidate", SqlDbType.NVarChar).Value = "0";
                 cmdCoInfCustomer.ExecuteNonQuery();

@@ -19,7 +19,7 @@ namespace ASP
             }
         }
 
-        private DropDownList BuildDrpCompanyInfDayTime1From()
+        private DropDownList __BuildControlDrpCompanyInfDayTime1From()
         {
             DropDownList dropDown = new DropDownList();
             // The page field holds this same control, so page code reads what the user picked.
@@ -30,7 +30,7 @@ namespace ASP
             return dropDown;
         }
 
-        private CheckBox BuildCHKCompanyInfDayTime1()
+        private CheckBox __BuildControlCHKCompanyInfDayTime1()
         {
             CheckBox checkBox = new CheckBox();
             CHKCompanyInfDayTime1 = checkBox;
@@ -40,7 +40,7 @@ namespace ASP
             return checkBox;
         }
 
-        private DropDownList BuildDrpCompanyInfDayTime2To()
+        private DropDownList __BuildControlDrpCompanyInfDayTime2To()
         {
             DropDownList dropDown = new DropDownList();
             DrpCompanyInfDayTime2To = dropDown;

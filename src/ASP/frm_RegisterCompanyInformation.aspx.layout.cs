@@ -36,6 +36,14 @@ namespace ASP
         }
 
         /// <summary>
+        /// The leading "01" of DrpCompanyInfDayTime7From.
+        /// </summary>
+        private ListItem __BuildControl__control637()
+        {
+            return new ListItem("01");
+        }
+
+        /// <summary>
         /// Sets the template owner and applies the page theme skin before the ID and attributes are
         /// set, so the values set afterwards replace any skin values.
         /// </summary>

@@ -1,7 +1,21 @@
 namespace ASP {
     
     
-    public partial class register_aspx : global::register, global::System.Web.IHttpHandler {
+    public partial class register_aspx : register, global::System.Web.IHttpHandler {
+        
+        /// <summary>
+        /// __BuildControl__control397 control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated method.
+        /// </remarks>
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private global::System.Web.UI.WebControls.ListItem __BuildControl__control397() {
+            global::System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "01";
+            return __ctrl;
+        }
         
         /// <summary>
         /// __BuildControl__control398 control.

@@ -20,10 +20,8 @@ using System.Xml.Serialization;
 
 
 
-using ConnectionManager;
 using BussinesRules;
 using CuteEditor;
-using System.Web.UI.MobileControls;
 
 
 
@@ -31,6 +29,166 @@ using System.Web.UI.MobileControls;
 
 
 public partial class register_aspx : register, System.Web.IHttpHandler {
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control157() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "01";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control158() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "01:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control159() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "02";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control160() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "02:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control161() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "03";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control162() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "03:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control163() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "04";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control164() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "04:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control165() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "05";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control166() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "05:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control167() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "06";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control168() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "06:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control169() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "07";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control170() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "07:30";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control171() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "08";
+
+        return @__ctrl;
+    }
+
+     [System.Diagnostics.DebuggerNonUserCode()]
+    private System.Web.UI.WebControls.ListItem __BuildControl__control172() {
+        System.Web.UI.WebControls.ListItem @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.ListItem();
+
+        @__ctrl.Text = "08:30";
+
+        return @__ctrl;
+    }
 
      /// <summary>
      /// Makes one choice for the list. Only Text is set. An ASP.NET ListItem with no Value returns

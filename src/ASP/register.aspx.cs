@@ -1,5 +1,3 @@
-using ConnectionManager;
-using DbManager;
 using QuerySaving;
 using System.Globalization;
 using System.Web;
@@ -9,7 +7,7 @@ using System.Web.UI.WebControls;
 
 namespace ASP
 {
-    public partial class register : System.Web.UI.Page
+    public partial class register : global::register
     {
         /// <summary>
         /// فرم بازدید کننده
@@ -23,10 +21,6 @@ namespace ASP
         /// اطلاعات شرکت
         /// </summary>
         public QuerySaving.CompanyInfoQS CompanyInfoQS;
-
-        public DropDownList DrpCompanyInfDayTime4To;
-        public DropDownList DrpCompanyInfDayTime4From;
-        public CheckBox CHKCompanyInfDayTime4;
     }
 
     public partial class register_aspx : register
@@ -34,7 +28,7 @@ namespace ASP
         /// <summary>
         /// ساعت پایان سه شنبه
         /// </summary>
-        private DropDownList BuildDrpCompanyInfDayTime4To()
+        private DropDownList __BuildControlDrpCompanyInfDayTime4To()
         {
             DropDownList list = new DropDownList();
             // The field is set before the list is configured so that page code reaching it by
@@ -54,7 +48,7 @@ namespace ASP
         /// <summary>
         /// ساعت شروع سه شنبه
         /// </summary>
-        private DropDownList BuildDrpCompanyInfDayTime4From()
+        private DropDownList __BuildControlDrpCompanyInfDayTime4From()
         {
             DropDownList list = new DropDownList();
             DrpCompanyInfDayTime4From = list;
@@ -66,7 +60,7 @@ namespace ASP
             return list;
         }
 
-        private CheckBox BuildCHKCompanyInfDayTime4()
+        private CheckBox __BuildControlCHKCompanyInfDayTime4()
         {
             CheckBox check = new CheckBox();
             CHKCompanyInfDayTime4 = check;

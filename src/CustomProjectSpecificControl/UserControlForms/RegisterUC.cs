@@ -1,4 +1,3 @@
-using ConnectionManager;
 using System.Data.SqlClient;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
