@@ -79,10 +79,6 @@ namespace ASP
                     i += 2;
                     continue;
                 }
-                if (children[i] == CheckBox1)
-                {
-                    __w.Write("<script type=\"text/javascript\">function testCheckBoxAndTextBox(source, args) { args.IsValid = document.getElementById('" + CheckBox1.ClientID + "').checked; }</script>");
-                }
                 string caption = Control9Captions[i];
                 if (caption != null)
                 {
@@ -91,6 +87,10 @@ namespace ASP
                     {
                         __w.Write("<label>" + caption + "</label> ");
                     }
+                }
+                if (children[i] == CheckBox1)
+                {
+                    __w.Write("<script type=\"text/javascript\">function testCheckBoxAndTextBox(source, args) { args.IsValid = document.getElementById('" + CheckBox1.ClientID + "').checked; }</script>");
                 }
                 children[i].RenderControl(__w);
             }

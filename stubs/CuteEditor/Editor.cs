@@ -28,8 +28,10 @@ namespace CuteEditor
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Id, ClientID);
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
-            writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
-            writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            if (!Width.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (!Height.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             writer.RenderBeginTag(HtmlTextWriterTag.Textarea);
             writer.Write(HttpUtility.HtmlEncode(Text));
             writer.RenderEndTag();

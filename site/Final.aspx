@@ -1,0 +1,8 @@
+<%@ Page Language="C#" %>
+<!DOCTYPE html>
+<html dir="rtl">
+<head><title>ثبت شرکت</title></head>
+<body>
+    <p>اطلاعات شرکت شما ثبت شد. کد شرکت: <%= HttpUtility.HtmlEncode(Request.QueryString["Ad"]) %></p>
+</body>
+</html>
