@@ -1,7 +1,7 @@
 <%@ Page Language="C#" %>
 <!DOCTYPE html>
 <html dir="rtl">
-<head><title>ثبت شرکت</title></head>
+<head><meta charset="utf-8" /><title>ثبت شرکت</title></head>
 <body>
     <p>اطلاعات شرکت شما ثبت شد. کد شرکت: <%= HttpUtility.HtmlEncode(Request.QueryString["Ad"]) %></p>
 </body>

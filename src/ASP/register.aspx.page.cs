@@ -42,6 +42,7 @@ namespace ASP
             IParserAccessor __parser = __ctrl;
             __parser.AddParsedSubObject(new LiteralControl("<!DOCTYPE html>\r\n<html dir=\"rtl\">\r\n"));
             HtmlHead head = new HtmlHead();
+            head.Controls.Add(new LiteralControl("<meta charset=\"utf-8\" />"));
             head.Controls.Add(new HtmlTitle { Text = "ثبت شرکت" });
             __parser.AddParsedSubObject(head);
             __parser.AddParsedSubObject(new LiteralControl("\r\n<body>\r\n"));
