@@ -184,8 +184,8 @@ namespace Tests
 
             Assert.NotNull(reply.Location);
             Assert.Equal(1, site.Sql("SELECT * FROM WopowebCompanyInfImage").Rows.Count);
-            Assert.Empty(Directory.GetFiles(Path.Combine(site.Folder, "List_Images", "Logo"), "*.*g"));
-            Assert.Empty(Directory.GetFiles(Path.Combine(site.Folder, "List_Images", "ImageGallery"), "*.*g"));
+            string next = (string)site.Sql("SELECT CompanyInfID FROM WopowebCompanyInf WHERE CompanyInfCode = 101").Rows[0][0];
+            Assert.Empty(Directory.GetFiles(Path.Combine(site.Folder, "List_Images"), next + "*", SearchOption.AllDirectories));
         }
     }
 }
