@@ -4,6 +4,8 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
+namespace _101_Register
+{
 public partial class register : System.Web.UI.Page
 {
     ClsUsers _users = new ClsUsers();
@@ -27,6 +29,7 @@ public partial class register : System.Web.UI.Page
             CuteEditor.Editor EditorCompanyInfDescription = new CuteEditor.Editor();
             EditorCompanyInfDescription = (CuteEditor.Editor)LoadControl("../Admin/Editor.ascx");
             EditorCompanyInfDescription.ID = "eCompanyInfDescription";
+            eCompanyInfDescription = EditorCompanyInfDescription;
             EditorCompanyInfDescription.Width = Unit.Pixel(470);
             EditorCompanyInfDescription.Height = Unit.Pixel(300);
             EditorCompanyInfDescription.ShowWordCount = true;
@@ -559,4 +562,5 @@ public partial class register : System.Web.UI.Page
 
 
     }
+}
 }

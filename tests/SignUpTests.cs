@@ -48,7 +48,7 @@ namespace Tests
         /// <summary>Opens the form, reads the code from the picture as a person does, and fills every required field.</summary>
         Dictionary<string, string> FilledForm(string code = null)
         {
-            Dictionary<string, string> form = site.Host.Get("register.aspx").HiddenFields();
+            Dictionary<string, string> form = site.Host.Get("register.aspx").Fields();
             Assert.Equal("image/jpeg", site.Host.Get("parscp/PageInUse/SecureImage.aspx").ContentType);
             form["TXTLanratorAdsCustomerName"] = "علی رضایی";
             form["TXTLanratorAdsCustomerEmail"] = "ali@example.com";

@@ -9,8 +9,10 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
+using System.Web.Compilation;
 using System.Web.Hosting;
 using System.Web.SessionState;
+using System.Web.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -107,12 +109,28 @@ namespace Tests
             get { return Encoding.UTF8.GetString(Body); }
         }
 
-        /// <summary>The hidden fields of a rendered form, to post it back.</summary>
-        public Dictionary<string, string> HiddenFields()
+        /// <summary>The fields of a rendered form as a browser posts them back, buttons and files aside.</summary>
+        public Dictionary<string, string> Fields()
         {
             var fields = new Dictionary<string, string>();
-            foreach (Match hidden in Regex.Matches(Text, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\""))
-                fields[hidden.Groups[1].Value] = HttpUtility.HtmlDecode(hidden.Groups[2].Value);
+            foreach (Match input in Regex.Matches(Text, "<input ([^>]*)>"))
+            {
+                string attributes = input.Groups[1].Value;
+                string type = Regex.Match(attributes, "type=\"([^\"]*)\"").Groups[1].Value;
+                string name = Regex.Match(attributes, "name=\"([^\"]*)\"").Groups[1].Value;
+                if (type == "hidden" || type == "text" || (type == "checkbox" && attributes.Contains("checked=")))
+                    fields[name] = type == "checkbox" ? "on" : HttpUtility.HtmlDecode(Regex.Match(attributes, "value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            foreach (Match select in Regex.Matches(Text, "<select name=\"([^\"]*)\".*?</select>", RegexOptions.Singleline))
+            {
+                Match option = Regex.Match(select.Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                if (!option.Success)
+                    option = Regex.Match(select.Value, "<option value=\"([^\"]*)\"");
+                if (option.Success)
+                    fields[select.Groups[1].Value] = HttpUtility.HtmlDecode(option.Groups[1].Value);
+            }
+            foreach (Match textarea in Regex.Matches(Text, "<textarea [^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>"))
+                fields[textarea.Groups[1].Value] = HttpUtility.HtmlDecode(textarea.Groups[2].Value);
             return fields;
         }
     }
@@ -184,7 +202,9 @@ namespace Tests
             var context = new HttpContext(request);
             SessionStateUtility.AddHttpSessionStateToContext(context, session);
             HttpContext.Current = context;
-            IHttpHandler handler = request.GetFilePath() == "/register.aspx" ? new ASP.register_aspx() : (IHttpHandler)new SecureImage();
+            IHttpHandler handler = request.Page == "register.aspx" ? new ASP.register_aspx()
+                : request.Page.EndsWith("SecureImage.aspx") ? new SecureImage()
+                : (IHttpHandler)BuildManager.CreateInstanceFromVirtualPath("~/" + request.Page, typeof(Page));
             context.Handler = handler;
             handler.ProcessRequest(context);
             context.Response.Flush();
@@ -195,6 +215,7 @@ namespace Tests
 
     class WorkerRequest : SimpleWorkerRequest
     {
+        public readonly string Page;
         readonly string verb, contentType;
         readonly byte[] body;
         public int Status = 200;
@@ -203,6 +224,7 @@ namespace Tests
 
         public WorkerRequest(string page, string query, string verb, string contentType, byte[] body) : base(page, query, TextWriter.Null)
         {
+            Page = page;
             this.verb = verb;
             this.contentType = contentType;
             this.body = body;

@@ -86,3 +86,70 @@ INSERT INTO Wopowebmainland (WopowebmainlandID, WopowebmainlandName, Wopowebmain
 
 INSERT INTO Wopowebgroup (WopowebgroupID, WopowebgroupName, WopowebgroupIndex) VALUES
     (4, N'فناوری اطلاعات', 1), (2, N'بازرگانی', 2), (5, N'صنعتی', 3), (1, N'خدماتی', 4), (3, N'ساختمانی', 5);
+
+-- The company page (_101_Register/register.aspx).
+
+CREATE TABLE CompanyCategories (
+    CategoryCode int NOT NULL PRIMARY KEY,
+    CategoryName nvarchar(100) NOT NULL
+);
+
+CREATE TABLE Companies (
+    CompanyID int NOT NULL PRIMARY KEY,
+    CompanyName nvarchar(200),
+    CmpState int,
+    CmpCity int,
+    CategoryCode int,
+    CompanyTypeCode int,
+    CompanyUse int,
+    CompanyInvitationURL nvarchar(200),
+    CompanyFacebook nvarchar(200),
+    CompanyTwitter nvarchar(200),
+    CompanyManagerName nvarchar(100),
+    CompanyFounderName nvarchar(100),
+    RoomsLog int,
+    CompanyInfDescription ntext,
+    CompanyPrintReceipt int,
+    CompanyBachelorPriority int,
+    CompanyTeamID int,
+    CompanyFax nvarchar(50),
+    Email nvarchar(100),
+    URL nvarchar(200),
+    CompanyOfficeLocation nvarchar(200),
+    CompanyPhoto1 nvarchar(200),
+    CompanyPhoto2 nvarchar(200),
+    Address nvarchar(500),
+    CompanyBuildingDescription nvarchar(1000),
+    CompanyLogoImageUrl nvarchar(200),
+    CompanyTellWebReserve nvarchar(50),
+    CompanyTell18 nvarchar(50),
+    CmpMessageType nvarchar(50),
+    CompanyTell nvarchar(50),
+    CompanyMobile nvarchar(50),
+    CompanyFaxNumber nvarchar(50),
+    CompanyDepartmentFax nvarchar(50),
+    CompanyOwnerId int
+);
+
+-- HourFrom and HourTo are minutes from midnight; DayStatus 1 is open.
+CREATE TABLE CompanyWorkingHours (
+    CompanyID int NOT NULL,
+    DayNumber int NOT NULL,
+    DayName nvarchar(20) NOT NULL,
+    DayStatus int NOT NULL,
+    HourFrom int NOT NULL,
+    HourTo int NOT NULL,
+    PRIMARY KEY (CompanyID, DayNumber)
+);
+
+INSERT INTO CompanyCategories (CategoryCode, CategoryName) VALUES
+    (1, N'دندانپزشکی'), (2, N'قلب و عروق'), (3, N'اطفال'), (4, N'پوست و مو');
+
+INSERT INTO Companies VALUES (1001, N'درمانگاه نمونه', 1, 2, 2, 5, 15, N'nemone', N'nemone.clinic', N'nemone_clinic', N'', N'', 0,
+    N'', 0, 10, 0, N'0012345678', N'info@nemone.example', N'www.nemone.example', N'', N'', N'', N'تهران، خیابان ولیعصر، پلاک ۱۰',
+    N'ساختمان سه طبقه', N'', N'02188880000', N'02188880000', N'پیامک', N'02188881111', N'09120001111', N'02188882222', N'02188882222', 19);
+
+INSERT INTO CompanyWorkingHours (CompanyID, DayNumber, DayName, DayStatus, HourFrom, HourTo) VALUES
+    (1001, 1, N'شنبه', 1, 480, 1020), (1001, 2, N'یکشنبه', 1, 480, 1020), (1001, 3, N'دوشنبه', 1, 540, 1080),
+    (1001, 4, N'سه شنبه', 1, 480, 1020), (1001, 5, N'چهارشنبه', 1, 480, 840), (1001, 6, N'پنجشنبه', 1, 480, 720),
+    (1001, 7, N'جمعه', 0, 480, 720);
