@@ -28,11 +28,6 @@ namespace Tests
             return Regex.Match(reply.Text, "<span id=\"lbl_Msg\"[^>]*>([^<]*)</span>").Groups[1].Value;
         }
 
-        static List<string> Options(string html, string list)
-        {
-            string select = Regex.Match(html, "<select name=\"" + list + "\".*?</select>", RegexOptions.Singleline).Value;
-            return Regex.Matches(select, "<option[^>]*>([^<]*)</option>").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-        }
 
         Reply LookUp(string number)
         {
@@ -51,8 +46,8 @@ namespace Tests
 
             Assert.Equal("", Message(reply));
             Assert.Matches("<textarea id=\"eCompanyInfDescription\" name=\"eCompanyInfDescription\"[^>]*></textarea><br />", html);
-            Assert.Equal(new[] { "اطفال", "دندانپزشکی", "قلب و عروق", "پوست و مو" }, Options(html, "drpCateGoryType"));
-            List<string> hours = Options(html, "DrpCompanyInfDayTime1From");
+            Assert.Equal(new[] { "اطفال", "دندانپزشکی", "قلب و عروق", "پوست و مو" }, reply.Options("drpCateGoryType"));
+            List<string> hours = reply.Options("DrpCompanyInfDayTime1From");
             Assert.Equal(47, hours.Count);
             Assert.Equal("01", hours[0]);
             Assert.Equal("24", hours[46]);
@@ -64,7 +59,7 @@ namespace Tests
             Reply reply = site.Host.Get(Page, "id=1%20union%20select%20*%20from%20Companies");
 
             Assert.Equal("آدرس درخواست شده معتبر نمی باشد", Message(reply));
-            Assert.Empty(Options(reply.Text, "drpCateGoryType"));
+            Assert.Empty(reply.Options("drpCateGoryType"));
         }
 
         [Fact]
@@ -109,11 +104,11 @@ namespace Tests
             Dictionary<string, string> form = site.Host.Get(Page).Fields();
             form["ImgbtnCompanyPic.x"] = "1";
             form["ImgbtnCompanyPic.y"] = "1";
-            Reply gif = site.Host.Post(Page, form, new Upload { Field = "FupCompanyPic", FileName = "logo.gif", Data = Picture(ImageFormat.Gif) });
+            Reply gif = site.Host.Post(Page, form, new Upload { Field = "FupCompanyPic", FileName = "logo.gif", Data = Upload.Picture(120, 80, ImageFormat.Gif) });
             Assert.Equal(stored, Directory.GetFiles(upload).Length);
             Assert.Equal("", gif.Fields()["hdnImageName"]);
 
-            Dictionary<string, string> fields = site.Host.Post(Page, form, new Upload { Field = "FupCompanyPic", FileName = "logo.png", Data = Picture(ImageFormat.Png) }).Fields();
+            Dictionary<string, string> fields = site.Host.Post(Page, form, new Upload { Field = "FupCompanyPic", FileName = "logo.png", Data = Upload.Picture(120, 80, ImageFormat.Png) }).Fields();
 
             Assert.EndsWith(".png", fields["hdnImageName"]);
             Assert.Equal("../Search/Upload/" + fields["hdnImageName"], fields["hdnFileAdress"]);
@@ -145,14 +140,5 @@ namespace Tests
             site.Sql("UPDATE Companies SET Address = N'" + address + "' WHERE CompanyID = " + ShippedCompany);
         }
 
-        static byte[] Picture(ImageFormat format)
-        {
-            using (var bitmap = new Bitmap(120, 80))
-            using (var data = new MemoryStream())
-            {
-                bitmap.Save(data, format);
-                return data.ToArray();
-            }
-        }
     }
 }

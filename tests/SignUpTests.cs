@@ -29,21 +29,7 @@ namespace Tests
                 site.Sql("DELETE FROM " + table);
         }
 
-        static List<string> Options(string html, string list)
-        {
-            string select = Regex.Match(html, "<select name=\"" + list + "\".*?</select>", RegexOptions.Singleline).Value;
-            return Regex.Matches(select, "<option[^>]*>([^<]*)</option>").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-        }
 
-        static byte[] Picture(int width, int height, ImageFormat format)
-        {
-            using (var bitmap = new Bitmap(width, height))
-            using (var data = new MemoryStream())
-            {
-                bitmap.Save(data, format);
-                return data.ToArray();
-            }
-        }
 
         /// <summary>Opens the form, reads the code from the picture as a person does, and fills every required field.</summary>
         Dictionary<string, string> FilledForm(string code = null)
@@ -73,16 +59,17 @@ namespace Tests
         [Fact]
         public void OpeningTheFormShowsEveryFieldWithTheListsFromTheDatabase()
         {
-            string html = site.Host.Get("register.aspx").Text;
+            Reply reply = site.Host.Get("register.aspx");
+            string html = reply.Text;
 
-            Assert.Equal(new[] { "آسیا", "اروپا", "آمریکا", "آفریقا", "اقیانوسیه" }, Options(html, "Dropmainland"));
-            Assert.Equal(new[] { "فناوری اطلاعات", "بازرگانی", "صنعتی", "خدماتی", "ساختمانی" }, Options(html, "DrpCompanyInfGroupID"));
+            Assert.Equal(new[] { "آسیا", "اروپا", "آمریکا", "آفریقا", "اقیانوسیه" }, reply.Options("Dropmainland"));
+            Assert.Equal(new[] { "فناوری اطلاعات", "بازرگانی", "صنعتی", "خدماتی", "ساختمانی" }, reply.Options("DrpCompanyInfGroupID"));
             for (int day = 1; day <= 7; day++)
             {
                 Assert.Contains("id=\"CHKCompanyInfDayTime" + day + "\"", html);
                 foreach (string end in new[] { "From", "To" })
                 {
-                    List<string> times = Options(html, "DrpCompanyInfDayTime" + day + end);
+                    List<string> times = reply.Options("DrpCompanyInfDayTime" + day + end);
                     Assert.Equal(47, times.Count);
                     Assert.Equal("01", times[0]);
                     Assert.Equal("09", times[16]);
@@ -166,7 +153,7 @@ namespace Tests
         public void ALargeEnoughJpegBannerIsResizedIntoUpAndOtherPicturesAreRefused()
         {
             Reply reply = site.Host.Post("register.aspx", FilledForm(),
-                new Upload { Field = "FileUploadBannerUp", FileName = "banner.jpg", Data = Picture(1200, 400, ImageFormat.Jpeg) });
+                new Upload { Field = "FileUploadBannerUp", FileName = "banner.jpg", Data = Upload.Picture(1200, 400, ImageFormat.Jpeg) });
 
             Assert.NotNull(reply.Location);
             string id = (string)site.Sql("SELECT CompanyInfID FROM WopowebCompanyInf").Rows[0][0];
@@ -179,8 +166,8 @@ namespace Tests
 
             site.Host.NewSession();
             reply = site.Host.Post("register.aspx", FilledForm(),
-                new Upload { Field = "FileUploadLogo", FileName = "logo.png", Data = Picture(200, 200, ImageFormat.Png) },
-                new Upload { Field = "FileUploadimg1", FileName = "small.jpg", Data = Picture(700, 355, ImageFormat.Jpeg) });
+                new Upload { Field = "FileUploadLogo", FileName = "logo.png", Data = Upload.Picture(200, 200, ImageFormat.Png) },
+                new Upload { Field = "FileUploadimg1", FileName = "small.jpg", Data = Upload.Picture(700, 355, ImageFormat.Jpeg) });
 
             Assert.NotNull(reply.Location);
             Assert.Equal(1, site.Sql("SELECT * FROM WopowebCompanyInfImage").Rows.Count);

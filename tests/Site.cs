@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -109,6 +112,13 @@ namespace Tests
             get { return Encoding.UTF8.GetString(Body); }
         }
 
+        /// <summary>The texts of a rendered list's options, in order.</summary>
+        public List<string> Options(string list)
+        {
+            string select = Regex.Match(Text, "<select name=\"" + list + "\".*?</select>", RegexOptions.Singleline).Value;
+            return Regex.Matches(select, "<option[^>]*>([^<]*)</option>").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+        }
+
         /// <summary>The fields of a rendered form as a browser posts them back, buttons and files aside.</summary>
         public Dictionary<string, string> Fields()
         {
@@ -141,6 +151,17 @@ namespace Tests
         public string Field;
         public string FileName;
         public byte[] Data;
+
+        /// <summary>A blank picture of that size, encoded in that format.</summary>
+        public static byte[] Picture(int width, int height, ImageFormat format)
+        {
+            using (var bitmap = new Bitmap(width, height))
+            using (var data = new MemoryStream())
+            {
+                bitmap.Save(data, format);
+                return data.ToArray();
+            }
+        }
     }
 
     /// <summary>
