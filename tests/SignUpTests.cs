@@ -32,7 +32,7 @@ namespace Tests
 
 
         /// <summary>Opens the form, reads the code from the picture as a person does, and fills every required field.</summary>
-        Dictionary<string, string> FilledForm(string code = null)
+        Dictionary<string, string> FilledForm()
         {
             Dictionary<string, string> form = site.Host.Get("register.aspx").Fields();
             Assert.Equal("image/jpeg", site.Host.Get("parscp/PageInUse/SecureImage.aspx").ContentType);
@@ -51,7 +51,7 @@ namespace Tests
             form["TXTCompanyInfAddress"] = "خیابان آزادی";
             form["TXTCompanyInfTel"] = "02177777777";
             form["CheckBox1"] = "on";
-            form["Secuimg"] = code ?? (string)site.Host.SessionValue("randomStr");
+            form["Secuimg"] = (string)site.Host.SessionValue("randomStr");
             form["Button1"] = "ثبت نهایی اطلاعات وارد شده ";
             return form;
         }
