@@ -370,7 +370,7 @@ public partial class register : System.Web.UI.Page
             _Companies._CompanyFaxNumber = TXTCompanyInfDesktopFax.Text;
             _Companies._CompanyDepartmentFax = TXTCompanyInfDesktopFax.Text;
             _Companies._CompanyOwnerId = 19;
-            _Companies._CompanyInfDescription = eCompanyInfDescription.Html.Replace("'", "''");
+            _Companies._CompanyInfDescription = eCompanyInfDescription.Html;
 
             ClsCompaniesList _CompaniesList = new ClsCompaniesList();
             bool Status = _CompaniesList.UpdateCompaniesByID(_Companies);
@@ -411,7 +411,7 @@ public partial class register : System.Web.UI.Page
         _CompaniesList._Company._CompanyFacebook = txtIDCode.Text.ToLower();
         _CompaniesList._Company._CompanyTwitter = txtStepCode.Text;
         _CompaniesList._Company._CompanyBuildingDescription = TXTCompanyInfAbout.Text;
-        _CompaniesList._Company._CompanyInfDescription = eCompanyInfDescription.Html.Replace("'", "''");
+        _CompaniesList._Company._CompanyInfDescription = eCompanyInfDescription.Html;
         _CompaniesList._Company._CompanyTell18 = TxtStepTell.Text;
         _CompaniesList._Company._CompanyTellWebReserve = TxtStepTell.Text;
         _CompaniesList._Company._CompanyTell = TxtCompanyTell.Text;

@@ -14,8 +14,8 @@ public partial class register : System.Web.UI.Page
 {
     #region Define Contorol
     /// <summary>
-    /// Every control of the form is declared here, once; the compiled page's builders set each
-    /// field to the control they add to the page.
+    /// The form's controls are declared here and in frm_RegisterCompanyInformation.aspx.designer.cs,
+    /// once each; the compiled page's builders set each field to the control they add to the page.
     /// </summary>
     protected System.Web.UI.WebControls.DropDownList DrpCompanyInfDayTime1From;
     protected System.Web.UI.WebControls.CheckBox CHKCompanyInfDayTime2;

@@ -46,7 +46,7 @@ namespace Tests
 
             Assert.Equal("", Message(reply));
             Assert.Matches("<textarea id=\"eCompanyInfDescription\" name=\"eCompanyInfDescription\"[^>]*></textarea><br />", html);
-            Assert.Equal(new[] { "اطفال", "دندانپزشکی", "قلب و عروق", "پوست و مو" }, reply.Options("drpCateGoryType"));
+            Assert.Equal(new[] { "اطفال", "جراحی", "دندانپزشکی", "قلب و عروق" }, reply.Options("drpCateGoryType"));
             List<string> hours = reply.Options("DrpCompanyInfDayTime1From");
             Assert.Equal(47, hours.Count);
             Assert.Equal("01", hours[0]);
@@ -121,23 +121,30 @@ namespace Tests
         {
             LookUp(ShippedCompany.ToString());
             Dictionary<string, string> form = site.Host.Get(Page).Fields();
-            string address = (string)site.Sql("SELECT Address FROM Companies WHERE CompanyID = " + ShippedCompany).Rows[0][0];
+            DataRow shipped = site.Sql("SELECT * FROM Companies WHERE CompanyID = @p0", ShippedCompany).Rows[0];
             form["txtAddress"] = "شیراز، خیابان زند";
             form["ddlCompanyType"] = "6";
-            form["eCompanyInfDescription"] = "نوبت دهی اینترنتی";
+            form["eCompanyInfDescription"] = "it's open: نوبت دهی اینترنتی";
             form["btnSave"] = "اصلاح مشخصات";
 
-            Reply reply = site.Host.Post(Page, form);
+            try
+            {
+                Reply reply = site.Host.Post(Page, form);
 
-            DataRow company = site.Sql("SELECT * FROM Companies WHERE CompanyID = " + ShippedCompany).Rows[0];
-            Assert.Contains("class=\"NormalMessage\"", reply.Text);
-            Assert.Equal("شیراز، خیابان زند", company["Address"]);
-            Assert.Equal(6, company["CompanyTypeCode"]);
-            // Type 6 is named twice; the later rule, 17, wins.
-            Assert.Equal(17, company["CompanyUse"]);
-            Assert.Equal("نوبت دهی اینترنتی", company["CompanyInfDescription"]);
-            Assert.Equal("درمانگاه نمونه", company["CompanyName"]);
-            site.Sql("UPDATE Companies SET Address = N'" + address + "' WHERE CompanyID = " + ShippedCompany);
+                DataRow company = site.Sql("SELECT * FROM Companies WHERE CompanyID = @p0", ShippedCompany).Rows[0];
+                Assert.Contains("class=\"NormalMessage\"", reply.Text);
+                Assert.Equal("شیراز، خیابان زند", company["Address"]);
+                Assert.Equal(6, company["CompanyTypeCode"]);
+                // Type 6 is named twice; the later rule, 17, wins.
+                Assert.Equal(17, company["CompanyUse"]);
+                Assert.Equal("it's open: نوبت دهی اینترنتی", company["CompanyInfDescription"]);
+                Assert.Equal("درمانگاه نمونه", company["CompanyName"]);
+            }
+            finally
+            {
+                site.Sql("UPDATE Companies SET Address = @p0, CompanyTypeCode = @p1, CompanyUse = @p2, CompanyInfDescription = @p3 WHERE CompanyID = @p4",
+                    shipped["Address"], shipped["CompanyTypeCode"], shipped["CompanyUse"], shipped["CompanyInfDescription"], ShippedCompany);
+            }
         }
 
     }

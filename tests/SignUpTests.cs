@@ -140,9 +140,9 @@ namespace Tests
             Assert.Equal(999, company["CompanyInfRating"]);
             Assert.Equal("Final.aspx?Ad=100&Coid=" + contact["WopowebCoInfCustomerID"], reply.Location.Substring(reply.Location.LastIndexOf('/') + 1));
             string id = (string)company["CompanyInfID"];
-            Assert.Equal(new[] { "0", "1" }, site.Sql("SELECT statisticsType FROM WopowebCompanyInfstatistics WHERE WopowebCompanyInfID = '" + id + "' ORDER BY statisticsType").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal(new[] { "0", "1" }, site.Sql("SELECT statisticsType FROM WopowebCompanyInfstatistics WHERE WopowebCompanyInfID = @p0 ORDER BY statisticsType", id).Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.Equal(new[] { "0 instagram.com/sample", "3 twitter.com/sample" }, site.Sql("SELECT WopowebCompanyInfSocialType || ' ' || WopowebCompanyInfSocialAddress FROM WopowebCompanyInfSocial ORDER BY 1").Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(new[] { "1 08:30 17", "7 10 13:30" }, site.Sql("SELECT CoInfDayTime || ' ' || CoInfDayTimeStart || ' ' || CoInfDayTimeEnd FROM WopowebCoInfDayTime WHERE CoInfDayTimeCoID = '" + id + "' ORDER BY 1").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal(new[] { "1 08:30 17", "7 10 13:30" }, site.Sql("SELECT CoInfDayTime || ' ' || CoInfDayTimeStart || ' ' || CoInfDayTimeEnd FROM WopowebCoInfDayTime WHERE CoInfDayTimeCoID = @p0 ORDER BY 1", id).Rows.Cast<DataRow>().Select(r => (string)r[0]));
 
             site.Host.NewSession();
             Reply next = site.Host.Post("register.aspx", FilledForm());

@@ -83,12 +83,16 @@ namespace Tests
                 Copy(folder, Path.Combine(to, Path.GetFileName(folder)));
         }
 
-        /// <summary>Runs SQL against the site's database, through the stand-in.</summary>
-        public DataTable Sql(string sql)
+        /// <summary>Runs SQL against the site's database, through the stand-in; @p0, @p1, … stand for the values.</summary>
+        public DataTable Sql(string sql, params object[] values)
         {
             var table = new DataTable();
             using (var adapter = new SqlDataAdapter(sql, connectionString))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    adapter.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
                 adapter.Fill(table);
+            }
             return table;
         }
 

@@ -143,7 +143,7 @@ CREATE TABLE CompanyWorkingHours (
 );
 
 INSERT INTO CompanyCategories (CategoryCode, CategoryName) VALUES
-    (1, N'دندانپزشکی'), (2, N'قلب و عروق'), (3, N'اطفال'), (4, N'پوست و مو');
+    (1, N'دندانپزشکی'), (2, N'قلب و عروق'), (3, N'اطفال'), (4, N'جراحی');
 
 INSERT INTO Companies VALUES (1001, N'درمانگاه نمونه', 1, 2, 2, 5, 15, N'nemone', N'nemone.clinic', N'nemone_clinic', N'', N'', 0,
     N'', 0, 10, 0, N'0012345678', N'info@nemone.example', N'www.nemone.example', N'', N'', N'', N'تهران، خیابان ولیعصر، پلاک ۱۰',
