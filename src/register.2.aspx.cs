@@ -271,6 +271,7 @@ public partial class register : System.Web.UI.Page
 
         txtStepCode.Text = _CompaniesList._Company._CompanyTwitter;
         txtPostalCode.Text = Convert.ToString(_CompaniesList._Company._CompanyUse);
+        eCompanyInfDescription.Html = _CompaniesList._CompanyInfDescription;
     }
 
     protected void btnSave_Click(object sender, EventArgs e)

@@ -139,6 +139,7 @@ namespace Tests
                 Assert.Equal(17, company["CompanyUse"]);
                 Assert.Equal("it's open: نوبت دهی اینترنتی", company["CompanyInfDescription"]);
                 Assert.Equal("درمانگاه نمونه", company["CompanyName"]);
+                Assert.Equal("it's open: نوبت دهی اینترنتی", site.Host.Get(Page).Fields()["eCompanyInfDescription"]);
             }
             finally
             {

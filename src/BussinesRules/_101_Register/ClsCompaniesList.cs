@@ -36,6 +36,7 @@ namespace BussinesRules._101_Register
                         object value = reader[field.Name.Substring(1)];
                         field.SetValue(_Company, value is DBNull ? null : Convert.ChangeType(value, field.FieldType));
                     }
+                    _CompanyInfDescription = _Company._CompanyInfDescription;
                     return true;
                 }
             }
