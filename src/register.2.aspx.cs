@@ -206,6 +206,11 @@ public partial class register : System.Web.UI.Page
             {
                 _FilesAddress.Status = "شما لوگو را معرفی نکرده اید";
             }
+            if (_FilesAddress.Status != "")
+            {
+                lbl_Msg.CssClass = "alertmessage";
+                lbl_Msg.Text = _FilesAddress.Status;
+            }
         }
         catch (Exception PhotoLogoException)
         {

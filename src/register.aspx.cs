@@ -65,13 +65,17 @@ public partial class register : System.Web.UI.Page
     {
         string strRandomNumber = (string)Session["randomStr"];
         // Only an exact match with Session["randomStr"] passes; an expired or missing session
-        // value is null and never equals the trimmed text, so it falls to the error branch.
+        // value is null and never equals the trimmed text, so it falls to the error branch. A
+        // match clears it, so each code passes once.
         if (Secuimg.Text.Trim() == strRandomNumber)
         {
+            Session.Remove("randomStr");
+            string cormpanyiinfoCusID = "";
+            string CompanyinfID = "";
 
             // Each insert below opens its own connection and commits on its own, with no
-            // transaction. If a later step throws, the rows already written stay in place, and the
-            // empty catch leaves the page as it was with no message.
+            // transaction. If a later step throws, the catch deletes the rows already written
+            // for this contact and company and shows the error in Label2.
             try
             {
                 injection g = new injection();
@@ -85,7 +89,6 @@ public partial class register : System.Web.UI.Page
                 cmdCoInfCustomer.Connection = ocmdstudentIO2;
                 cmdCoInfCustomer.CommandType = CommandType.Text;
                 //----------------------------------------------WopowebCoInfCustomer
-                string cormpanyiinfoCusID;
                 // This id links the company row through CompanyInfUserID and is passed on to
                 // Final.aspx.
                 cormpanyiinfoCusID = Guid.NewGuid().ToString();
@@ -105,7 +108,6 @@ public partial class register : System.Web.UI.Page
 
                 //کد شرکت
                 //---------------------------------------------WopowebCompanyInf
-                string CompanyinfID;
                 CompanyinfID = Guid.NewGuid().ToString();
                 string SqlSt1;
                 SqlSt1 = "";
@@ -125,11 +127,10 @@ public partial class register : System.Web.UI.Page
                 int ser1Count;
                 try
                 {
-                    // MAX over an empty table returns DBNull, and Convert.ToInt16 throws on it, so
+                    // MAX over an empty table returns DBNull, and Convert.ToInt32 throws on it, so
                     // the first company gets code 100. Otherwise the code is max + 1, e.g. 104
-                    // becomes 105. A max above 32767 does not fit Int16 and also lands in the
-                    // catch.
-                    ser1Count = Convert.ToInt16(ds3.Tables[0].Rows[0].ItemArray[0]) + 1;
+                    // becomes 105.
+                    ser1Count = Convert.ToInt32(ds3.Tables[0].Rows[0].ItemArray[0]) + 1;
                 }
                 catch
                 {
@@ -198,19 +199,19 @@ public partial class register : System.Web.UI.Page
 
                 if (this.FileUploadBannerUp.HasFile)
                 {
-                    // Only the client file name's extension is checked, and the comparison is
-                    // case-sensitive, so ".JPG" or ".png" gets the format message and no image
-                    // row.
+                    // Only the client file name's extension is checked, in any case, so ".png"
+                    // gets the format message and no image row.
                     FileInfo fiAttach = new FileInfo(FileUploadBannerUp.FileName);
 
                     string pa = fiAttach.Extension;
 
-                    if (pa == ".jpg" || pa == ".jpeg")
+                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadBannerUp.PostedFile.InputStream);
                         h = imgPhoto.PhysicalDimension.Height;
                         w = imgPhoto.PhysicalDimension.Width;
+                        imgPhoto.Dispose();
                         // The banner must be at least 1000 wide and 320 high before it is resized
                         // to exactly 1000x320; a smaller image only sets the message, and
                         // registration goes on without it.
@@ -277,12 +278,13 @@ public partial class register : System.Web.UI.Page
 
                     string pa = fiAttach.Extension;
 
-                    if (pa == ".jpg" || pa == ".jpeg")
+                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadLogo.PostedFile.InputStream);
                         h = imgPhoto.PhysicalDimension.Height;
                         w = imgPhoto.PhysicalDimension.Width;
+                        imgPhoto.Dispose();
                         // The logo must be at least 150x150 and is resized to exactly 150x150.
                         if (Convert.ToUInt64(h) < 150 || Convert.ToUInt64(w) < 150)
                         {
@@ -334,12 +336,13 @@ public partial class register : System.Web.UI.Page
 
                     string pa = fiAttach.Extension;
 
-                    if (pa == ".jpg" || pa == ".jpeg")
+                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadimg1.PostedFile.InputStream);
                         h = imgPhoto.PhysicalDimension.Height;
                         w = imgPhoto.PhysicalDimension.Width;
+                        imgPhoto.Dispose();
                         // Gallery images must be at least 732 wide and 355 high and are resized to
                         // exactly 732x355.
                         if (Convert.ToUInt64(h) < 355 || Convert.ToUInt64(w) < 732)
@@ -394,12 +397,13 @@ public partial class register : System.Web.UI.Page
 
                     string pa = fiAttach.Extension;
 
-                    if (pa == ".jpg" || pa == ".jpeg")
+                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadimg2.PostedFile.InputStream);
                         h = imgPhoto.PhysicalDimension.Height;
                         w = imgPhoto.PhysicalDimension.Width;
+                        imgPhoto.Dispose();
                         if (Convert.ToUInt64(h) < 355 || Convert.ToUInt64(w) < 732)
                         {
                             this.Label3.Text = "اندازه فایل از اندازه مورد نظر کوچکتر می باشد";
@@ -451,12 +455,13 @@ public partial class register : System.Web.UI.Page
 
                     string pa = fiAttach.Extension;
 
-                    if (pa == ".jpg" || pa == ".jpeg")
+                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadimgGroup.PostedFile.InputStream);
                         h = imgPhoto.PhysicalDimension.Height;
                         w = imgPhoto.PhysicalDimension.Width;
+                        imgPhoto.Dispose();
                         // The group image must be at least 370 wide and 293 high and is resized to
                         // exactly 370x293.
                         if (Convert.ToUInt64(h) < 293 || Convert.ToUInt64(w) < 370)
@@ -808,13 +813,23 @@ public partial class register : System.Web.UI.Page
                 CompanyAdd.Visible = false;
 
                 // Response.Redirect(string) ends the request with a ThreadAbortException; the
-                // empty catch below cannot stop it, because the runtime re-raises that exception
-                // at the end of the catch, so the redirect still happens.
+                // catch below lets it pass, so the redirect still happens.
                 Response.Redirect("Final.aspx?Ad=" + ser1Count + "&Coid=" + cormpanyiinfoCusID);
 
             }
-            catch
+            catch (Exception registerException) when (!(registerException is System.Threading.ThreadAbortException))
             {
+                SqlCommand cmdUndo = new SqlCommand(" DELETE FROM WopowebCoInfCustomer WHERE WopowebCoInfCustomerID = @CustomerID; DELETE FROM WopowebCompanyInf WHERE CompanyInfID = @CompanyInfID;" +
+                    " DELETE FROM WopowebCompanyInfImage WHERE WopowebCompanyInfID = @CompanyInfID; DELETE FROM WopowebCompanyInfSocial WHERE WopowebCompanyInfID = @CompanyInfID;" +
+                    " DELETE FROM WopowebCompanyInfstatistics WHERE WopowebCompanyInfID = @CompanyInfID; DELETE FROM WopowebCoInfDayTime WHERE CoInfDayTimeCoID = @CompanyInfID ",
+                    new SqlConnection(DBManager.DBConnection.Cnn));
+                cmdUndo.Parameters.Add("@CustomerID", SqlDbType.NVarChar).Value = cormpanyiinfoCusID;
+                cmdUndo.Parameters.Add("@CompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                Label2.Text = registerException.Message;
+                cmdUndo.Connection.Open();
+                cmdUndo.ExecuteNonQuery();
+                cmdUndo.Connection.Close();
+                cmdUndo.Dispose();
             }
 
 

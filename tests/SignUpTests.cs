@@ -144,6 +144,12 @@ namespace Tests
             Assert.Equal(new[] { "0 instagram.com/sample", "3 twitter.com/sample" }, site.Sql("SELECT WopowebCompanyInfSocialType || ' ' || WopowebCompanyInfSocialAddress FROM WopowebCompanyInfSocial ORDER BY 1").Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.Equal(new[] { "1 08:30 17", "7 10 13:30" }, site.Sql("SELECT CoInfDayTime || ' ' || CoInfDayTimeStart || ' ' || CoInfDayTimeEnd FROM WopowebCoInfDayTime WHERE CoInfDayTimeCoID = @p0 ORDER BY 1", id).Rows.Cast<DataRow>().Select(r => (string)r[0]));
 
+            // The same form again in the same session: the code has been used up.
+            Reply replay = site.Host.Post("register.aspx", form);
+            Assert.Null(replay.Location);
+            Assert.Contains("<span id=\"Label1\">کد امنیتی وارد شده معتبر نمی باشد</span>", replay.Text);
+            Assert.Equal(1, site.Sql("SELECT * FROM WopowebCompanyInf").Rows.Count);
+
             site.Host.NewSession();
             Reply next = site.Host.Post("register.aspx", FilledForm());
             Assert.Contains("Final.aspx?Ad=101&", next.Location);
@@ -173,6 +179,26 @@ namespace Tests
             Assert.Equal(1, site.Sql("SELECT * FROM WopowebCompanyInfImage").Rows.Count);
             string next = (string)site.Sql("SELECT CompanyInfID FROM WopowebCompanyInf WHERE CompanyInfCode = 101").Rows[0][0];
             Assert.Empty(Directory.GetFiles(Path.Combine(site.Folder, "List_Images"), next + "*", SearchOption.AllDirectories));
+
+            site.Host.NewSession();
+            reply = site.Host.Post("register.aspx", FilledForm(),
+                new Upload { Field = "FileUploadLogo", FileName = "LOGO.JPG", Data = Upload.Picture(150, 150, ImageFormat.Jpeg) });
+
+            string third = (string)site.Sql("SELECT CompanyInfID FROM WopowebCompanyInf WHERE CompanyInfCode = 102").Rows[0][0];
+            Assert.Equal(".JPG", site.Sql("SELECT WopowebCompanyInfImageFileType FROM WopowebCompanyInfImage WHERE WopowebCompanyInfID = @p0 AND WopowebCompanyInfImageType = '0'", third).Rows[0][0]);
+            Assert.True(File.Exists(Path.Combine(site.Folder, "List_Images", "Logo", third + ".JPG")));
+        }
+
+        [Fact]
+        public void AStepThatFailsShowsItsErrorAndLeavesNoRows()
+        {
+            Reply reply = site.Host.Post("register.aspx", FilledForm(),
+                new Upload { Field = "FileUploadimg1", FileName = "gallery.jpg", Data = System.Text.Encoding.UTF8.GetBytes("not a picture") });
+
+            Assert.Null(reply.Location);
+            Assert.Matches("<span id=\"Label2\" [^>]*>[^<]+</span>", reply.Text);
+            foreach (string table in Tables)
+                Assert.Equal(0, site.Sql("SELECT * FROM " + table).Rows.Count);
         }
     }
 }
