@@ -32,34 +32,29 @@ public partial class register : System.Web.UI.Page
     }
     void BindMainLand()
     {
-        DataTable tbnews = new System.Data.DataTable();
-        injection g = new injection();
+        DataTable tbMainland = new System.Data.DataTable();
         // The rows are read in Index order, so the dropdown follows that order.
-        string SqlPAEG = "select WopowebmainlandName,WopowebmainlandID as WopowebmainlandID from Wopowebmainland  order by WopowebmainlandIndex asc";
+        string SqlMainland = "select WopowebmainlandName,WopowebmainlandID as WopowebmainlandID from Wopowebmainland  order by WopowebmainlandIndex asc";
         DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-        SqlDataAdapter daNEWS = new SqlDataAdapter(SqlPAEG, new SqlConnection(DBManager.DBConnection.Cnn));
-        DataSet TotalPAEG = new DataSet();
-        daNEWS.Fill(tbnews);
-        Dropmainland.DataSource = tbnews;
+        SqlDataAdapter daMainland = new SqlDataAdapter(SqlMainland, new SqlConnection(DBManager.DBConnection.Cnn));
+        daMainland.Fill(tbMainland);
+        Dropmainland.DataSource = tbMainland;
         Dropmainland.DataBind();
-        TotalPAEG.Dispose();
-        daNEWS.Dispose();
-        tbnews.Dispose();
+        daMainland.Dispose();
+        tbMainland.Dispose();
     }
     void MainSelectGroup()
     {
-        DataTable tbnews = new System.Data.DataTable();
-        injection g = new injection();
+        DataTable tbGroup = new System.Data.DataTable();
         // The groups are read in Index order for the dropdown.
-        string SqlPAEG = "select WopowebgroupName,WopowebgroupID as WopowebgroupID from Wopowebgroup  order by WopowebgroupIndex asc";
+        string SqlGroup = "select WopowebgroupName,WopowebgroupID as WopowebgroupID from Wopowebgroup  order by WopowebgroupIndex asc";
         DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-        SqlDataAdapter daNEWS = new SqlDataAdapter(SqlPAEG, new SqlConnection(DBManager.DBConnection.Cnn));
-        DataSet TotalPAEG = new DataSet();
-        daNEWS.Fill(tbnews);
-        DrpCompanyInfGroupID.DataSource = tbnews;
+        SqlDataAdapter daGroup = new SqlDataAdapter(SqlGroup, new SqlConnection(DBManager.DBConnection.Cnn));
+        daGroup.Fill(tbGroup);
+        DrpCompanyInfGroupID.DataSource = tbGroup;
         DrpCompanyInfGroupID.DataBind();
-        daNEWS.Dispose();
-        tbnews.Dispose();
+        daGroup.Dispose();
+        tbGroup.Dispose();
     }
     protected void Button1_Click(object sender, EventArgs e)
     {
@@ -70,7 +65,7 @@ public partial class register : System.Web.UI.Page
         if (Secuimg.Text.Trim() == strRandomNumber)
         {
             Session.Remove("randomStr");
-            string cormpanyiinfoCusID = "";
+            string coInfCustomerID = "";
             string CompanyinfID = "";
 
             // Each insert below opens its own connection and commits on its own, with no
@@ -84,15 +79,15 @@ public partial class register : System.Web.UI.Page
                                                     " VALUES (@WopowebCoInfCustomerID,@WopowebCoInfCustomerName,@WopowebCoInfCustomerPerson,@WopowebCoInfCustomerTel,@WopowebCoInfCustomerMobile,@WopowebCoInfCustomerEmail,@WopowebCoInfCustomerEmailValidate) ";
 
                 DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                SqlConnection ocmdstudentIO2 = new SqlConnection(DBManager.DBConnection.Cnn);
-                ocmdstudentIO2.Open();
-                cmdCoInfCustomer.Connection = ocmdstudentIO2;
+                SqlConnection SqlConnectionCoInfCustomer = new SqlConnection(DBManager.DBConnection.Cnn);
+                SqlConnectionCoInfCustomer.Open();
+                cmdCoInfCustomer.Connection = SqlConnectionCoInfCustomer;
                 cmdCoInfCustomer.CommandType = CommandType.Text;
                 //----------------------------------------------WopowebCoInfCustomer
                 // This id links the company row through CompanyInfUserID and is passed on to
                 // Final.aspx.
-                cormpanyiinfoCusID = Guid.NewGuid().ToString();
-                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerID", SqlDbType.NVarChar).Value = cormpanyiinfoCusID;
+                coInfCustomerID = Guid.NewGuid().ToString();
+                cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerID", SqlDbType.NVarChar).Value = coInfCustomerID;
                 cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerName", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerName.Text);
                 cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerPerson", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerPerson.Text);
                 cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerTel", SqlDbType.NVarChar).Value = g.sqlinjection(TXTLanratorAdsCustomerTel.Text);
@@ -101,69 +96,68 @@ public partial class register : System.Web.UI.Page
                 // New contacts always start with "0" in EmailValidate.
                 cmdCoInfCustomer.Parameters.Add("@WopowebCoInfCustomerEmailValidate", SqlDbType.NVarChar).Value = "0";
                 cmdCoInfCustomer.ExecuteNonQuery();
-                ocmdstudentIO2.Close();
+                SqlConnectionCoInfCustomer.Close();
                 cmdCoInfCustomer.Connection.Close();
                 cmdCoInfCustomer.Dispose();
-                ocmdstudentIO2.Dispose();
+                SqlConnectionCoInfCustomer.Dispose();
 
                 //کد شرکت
                 //---------------------------------------------WopowebCompanyInf
                 CompanyinfID = Guid.NewGuid().ToString();
                 string SqlSt1;
-                SqlSt1 = "";
 
 
-                DataSet ds3 = new DataSet();
+                DataSet dsCompanyInfCode = new DataSet();
 
-                SqlConnection command2 = new SqlConnection(DBManager.DBConnection.Cnn);
+                SqlConnection SqlConnectionCompanyInfCode = new SqlConnection(DBManager.DBConnection.Cnn);
 
-                SqlDataAdapter da2 = new SqlDataAdapter("SELECT MAX(CompanyInfCode) FROM WopowebCompanyInf", command2);
+                SqlDataAdapter daCompanyInfCode = new SqlDataAdapter("SELECT MAX(CompanyInfCode) FROM WopowebCompanyInf", SqlConnectionCompanyInfCode);
 
 
 
                 // The code is read here and inserted later, so two sign-ups running at the same
                 // time can both read the same max.
-                da2.Fill(ds3);
-                int ser1Count;
+                daCompanyInfCode.Fill(dsCompanyInfCode);
+                int companyInfCode;
                 try
                 {
                     // MAX over an empty table returns DBNull, and Convert.ToInt32 throws on it, so
                     // the first company gets code 100. Otherwise the code is max + 1, e.g. 104
                     // becomes 105.
-                    ser1Count = Convert.ToInt32(ds3.Tables[0].Rows[0].ItemArray[0]) + 1;
+                    companyInfCode = Convert.ToInt32(dsCompanyInfCode.Tables[0].Rows[0].ItemArray[0]) + 1;
                 }
                 catch
                 {
-                    ser1Count = 100;
+                    companyInfCode = 100;
                 }
-                command2.Close();
-                ds3.Dispose();
-                da2.Dispose();
+                SqlConnectionCompanyInfCode.Close();
+                dsCompanyInfCode.Dispose();
+                daCompanyInfCode.Dispose();
                 SqlCommand cmdCompanyInf = new SqlCommand();
                 SqlSt1 = " INSERT INTO WopowebCompanyInf ([CompanyInfID],[CompanyInfMainLandID],[CompanyInfCountryID],[CompanyInfGroupID],[CompanyInfUserID],[CompanyInfName],[CompanyInfCode],[CompanyInfAbout],[CompanyInfServices],[CompanyInfShortAbout],[CompanyInfCityID],[CompanyInfTel],[CompanyInfFax],[CompanyInfAddress],[CompanyInfAddressen],[CompanyInfEmail],[CompanyInfUrl],[CompanyInfVideo],[CompanyInfKeyword],[CompanyInfDesc],[CompanyInfGoogle],[CompanyInfRegDate],[CompanyInfUpDate],[CompanyInfShow],[CompanyInfRating]) " +
                                                     " VALUES (@CompanyInfID,@CompanyInfMainLandID,@CompanyInfCountryID,@CompanyInfGroupID,@CompanyInfUserID,@CompanyInfName,@CompanyInfCode,@CompanyInfAbout,@CompanyInfServices,@CompanyInfShortAbout,@CompanyInfCityID,@CompanyInfTel,@CompanyInfFax,@CompanyInfAddress,@CompanyInfAddressen,@CompanyInfEmail,@CompanyInfUrl,@CompanyInfVideo,@CompanyInfKeyword,@CompanyInfDesc,@CompanyInfGoogle,@CompanyInfRegDate,@CompanyInfUpDate,@CompanyInfShow,@CompanyInfRating) ";
                 cmdCompanyInf.CommandText = SqlSt1;
 
                 DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                SqlConnection ocmdstudentIO = new SqlConnection(DBManager.DBConnection.Cnn);
-                ocmdstudentIO.Open();
-                cmdCompanyInf.Connection = ocmdstudentIO;
+                SqlConnection SqlConnectionCompanyInf = new SqlConnection(DBManager.DBConnection.Cnn);
+                SqlConnectionCompanyInf.Open();
+                cmdCompanyInf.Connection = SqlConnectionCompanyInf;
                 cmdCompanyInf.CommandType = CommandType.Text;
                 //----------------------------------------------WopowebCompanyInf
 
                 cmdCompanyInf.Parameters.Add("@CompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
-                cmdCompanyInf.Parameters.Add("@CompanyInfMainLandID", SqlDbType.NVarChar).Value = this.Dropmainland.SelectedValue.ToString().ToArray();
-                cmdCompanyInf.Parameters.Add("@CompanyInfCountryID", SqlDbType.NVarChar).Value = g.sqlinjection(Dropcountry.Text.ToString());
-                cmdCompanyInf.Parameters.Add("@CompanyInfGroupID", SqlDbType.NVarChar).Value = this.DrpCompanyInfGroupID.SelectedValue.ToString();
-                cmdCompanyInf.Parameters.Add("@CompanyInfUserID", SqlDbType.NVarChar).Value = cormpanyiinfoCusID;
+                cmdCompanyInf.Parameters.Add("@CompanyInfMainLandID", SqlDbType.NVarChar).Value = this.Dropmainland.SelectedValue.ToArray();
+                cmdCompanyInf.Parameters.Add("@CompanyInfCountryID", SqlDbType.NVarChar).Value = g.sqlinjection(Dropcountry.Text);
+                cmdCompanyInf.Parameters.Add("@CompanyInfGroupID", SqlDbType.NVarChar).Value = this.DrpCompanyInfGroupID.SelectedValue;
+                cmdCompanyInf.Parameters.Add("@CompanyInfUserID", SqlDbType.NVarChar).Value = coInfCustomerID;
                 cmdCompanyInf.Parameters.Add("@CompanyInfName", SqlDbType.NVarChar).Value = g.sqlinjection(TXTCompanyInfName.Text);
                 // CompanyInfCode is the number shown to the user through the Ad query value on
                 // Final.aspx.
-                cmdCompanyInf.Parameters.Add("@CompanyInfCode", SqlDbType.Int).Value = ser1Count;
+                cmdCompanyInf.Parameters.Add("@CompanyInfCode", SqlDbType.Int).Value = companyInfCode;
                 cmdCompanyInf.Parameters.Add("@CompanyInfAbout", SqlDbType.NText).Value = g.sqlinjection(TXTCompanyInfAbout.Text);
                 cmdCompanyInf.Parameters.Add("@CompanyInfServices", SqlDbType.NText).Value = g.sqlinjection(TXTCompanyInfServices.Text);
                 cmdCompanyInf.Parameters.Add("@CompanyInfShortAbout", SqlDbType.NVarChar).Value = g.sqlinjection(TXTCompanyInfShortAbout.Text);
-                cmdCompanyInf.Parameters.Add("@CompanyInfCityID", SqlDbType.NVarChar).Value = g.sqlinjection(DropCity.Text.ToString());
+                cmdCompanyInf.Parameters.Add("@CompanyInfCityID", SqlDbType.NVarChar).Value = g.sqlinjection(DropCity.Text);
                 cmdCompanyInf.Parameters.Add("@CompanyInfTel", SqlDbType.NVarChar).Value = g.sqlinjection(TXTCompanyInfTel.Text);
                 cmdCompanyInf.Parameters.Add("@CompanyInfFax", SqlDbType.NVarChar).Value = g.sqlinjection(TXTCompanyInfFax.Text);
 
@@ -181,16 +175,12 @@ public partial class register : System.Web.UI.Page
                 cmdCompanyInf.Parameters.Add("@CompanyInfUpDate", SqlDbType.Date).Value = System.DateTime.Now;
                 // New companies are stored with Show set to "1".
                 cmdCompanyInf.Parameters.Add("@CompanyInfShow", SqlDbType.NChar).Value = "1";
-                int r;
-                r = 0;
-
-                // Every new company gets rating 999; the 0 above is overwritten before use.
-                r = 999;
-                cmdCompanyInf.Parameters.Add("@CompanyInfRating", SqlDbType.Int).Value = r;
+                // Every new company gets rating 999.
+                cmdCompanyInf.Parameters.Add("@CompanyInfRating", SqlDbType.Int).Value = 999;
 
 
                 cmdCompanyInf.ExecuteNonQuery();
-                ocmdstudentIO.Close();
+                SqlConnectionCompanyInf.Close();
                 cmdCompanyInf.Dispose();
 
                 double h = 0;
@@ -203,9 +193,9 @@ public partial class register : System.Web.UI.Page
                     // gets the format message and no image row.
                     FileInfo fiAttach = new FileInfo(FileUploadBannerUp.FileName);
 
-                    string pa = fiAttach.Extension;
+                    string extension = fiAttach.Extension;
 
-                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
+                    if (extension.ToLower() == ".jpg" || extension.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadBannerUp.PostedFile.InputStream);
@@ -227,39 +217,39 @@ public partial class register : System.Web.UI.Page
                             // final file under Up; the temp copy is removed right after.
                             ParsICTImage.ParsICTImage.IMG_ResizeBiGLit(FileUploadBannerUp, 1000, 320,
                           @"\List_Images\Temp\",
-                          @"\List_Images\Up\", CompanyinfID.ToString());
+                          @"\List_Images\Up\", CompanyinfID);
 
                             // The temp name is CompanyinfID + extension, the same name the group
                             // image uses later. Deleting it here keeps the two uploads from
                             // meeting in Temp.
-                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID.ToString() + pa);
+                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID + extension);
 
 
 
                             DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                            SqlConnection ocmdstudentIOBannerImg = new SqlConnection(DBManager.DBConnection.Cnn);
-                            SqlCommand cmdstudentIOBannerImg = new SqlCommand();
+                            SqlConnection SqlConnectionCompanyInfImage = new SqlConnection(DBManager.DBConnection.Cnn);
+                            SqlCommand cmdCompanyInfImage = new SqlCommand();
                             SqlSt1 = " INSERT INTO WopowebCompanyInfImage ([WopowebCompanyInfImageID],[WopowebCompanyInfID],[WopowebCompanyInfImageFile],[WopowebCompanyInfImageFileType],[WopowebCompanyInfImageHint],[WopowebCompanyInfImageType]) " +
                                                    " VALUES (@WopowebCompanyInfImageID,@WopowebCompanyInfID,@WopowebCompanyInfImageFile,@WopowebCompanyInfImageFileType,@WopowebCompanyInfImageHint,@WopowebCompanyInfImageType) ";
-                            cmdstudentIOBannerImg.CommandText = SqlSt1;
-                            ocmdstudentIOBannerImg.Open();
-                            cmdstudentIOBannerImg.Connection = ocmdstudentIOBannerImg;
-                            cmdstudentIOBannerImg.CommandType = CommandType.Text;
+                            cmdCompanyInfImage.CommandText = SqlSt1;
+                            SqlConnectionCompanyInfImage.Open();
+                            cmdCompanyInfImage.Connection = SqlConnectionCompanyInfImage;
+                            cmdCompanyInfImage.CommandType = CommandType.Text;
                             // The image row id is the company id plus a fixed suffix, so each slot
                             // can hold at most one row per company.
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID.ToString() + "-Pic1";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID + "-Pic1";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
                             // The stored path has no extension; the extension goes in the FileType
                             // column, so readers join the two.
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\Up\" + CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = pa;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadBannerUp.Text);
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\Up\" + CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = extension;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadBannerUp.Text);
                             // ImageType marks the slot: 1 banner, 0 logo, 2 gallery (img1 and img2
                             // both), 3 group.
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "1";
-                            cmdstudentIOBannerImg.ExecuteNonQuery();
-                            ocmdstudentIOBannerImg.Close();
-                            cmdstudentIOBannerImg.Dispose();
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "1";
+                            cmdCompanyInfImage.ExecuteNonQuery();
+                            SqlConnectionCompanyInfImage.Close();
+                            cmdCompanyInfImage.Dispose();
 
                         }
                     }
@@ -276,9 +266,9 @@ public partial class register : System.Web.UI.Page
                 {
                     FileInfo fiAttach = new FileInfo(FileUploadLogo.FileName);
 
-                    string pa = fiAttach.Extension;
+                    string extension = fiAttach.Extension;
 
-                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
+                    if (extension.ToLower() == ".jpg" || extension.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadLogo.PostedFile.InputStream);
@@ -294,30 +284,30 @@ public partial class register : System.Web.UI.Page
                         {
                             ParsICTImage.ParsICTImage.IMG_ResizeBiGLit(FileUploadLogo, 150, 150,
                           @"\List_Images\Temp\",
-                          @"\List_Images\Logo\", CompanyinfID.ToString());
+                          @"\List_Images\Logo\", CompanyinfID);
 
-                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID.ToString() + pa);
+                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID + extension);
 
 
 
                             DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                            SqlConnection ocmdstudentIOBannerImg = new SqlConnection(DBManager.DBConnection.Cnn);
-                            SqlCommand cmdstudentIOBannerImg = new SqlCommand();
+                            SqlConnection SqlConnectionCompanyInfImage = new SqlConnection(DBManager.DBConnection.Cnn);
+                            SqlCommand cmdCompanyInfImage = new SqlCommand();
                             SqlSt1 = " INSERT INTO WopowebCompanyInfImage ([WopowebCompanyInfImageID],[WopowebCompanyInfID],[WopowebCompanyInfImageFile],[WopowebCompanyInfImageFileType],[WopowebCompanyInfImageHint],[WopowebCompanyInfImageType]) " +
                                                    " VALUES (@WopowebCompanyInfImageID,@WopowebCompanyInfID,@WopowebCompanyInfImageFile,@WopowebCompanyInfImageFileType,@WopowebCompanyInfImageHint,@WopowebCompanyInfImageType) ";
-                            cmdstudentIOBannerImg.CommandText = SqlSt1;
-                            ocmdstudentIOBannerImg.Open();
-                            cmdstudentIOBannerImg.Connection = ocmdstudentIOBannerImg;
-                            cmdstudentIOBannerImg.CommandType = CommandType.Text;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID.ToString() + "-Pic0";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\Logo\" + CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = pa;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadLogo.Text);
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "0";
-                            cmdstudentIOBannerImg.ExecuteNonQuery();
-                            ocmdstudentIOBannerImg.Close();
-                            cmdstudentIOBannerImg.Dispose();
+                            cmdCompanyInfImage.CommandText = SqlSt1;
+                            SqlConnectionCompanyInfImage.Open();
+                            cmdCompanyInfImage.Connection = SqlConnectionCompanyInfImage;
+                            cmdCompanyInfImage.CommandType = CommandType.Text;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID + "-Pic0";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\Logo\" + CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = extension;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadLogo.Text);
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "0";
+                            cmdCompanyInfImage.ExecuteNonQuery();
+                            SqlConnectionCompanyInfImage.Close();
+                            cmdCompanyInfImage.Dispose();
 
                         }
                     }
@@ -334,9 +324,9 @@ public partial class register : System.Web.UI.Page
                 {
                     FileInfo fiAttach = new FileInfo(FileUploadimg1.FileName);
 
-                    string pa = fiAttach.Extension;
+                    string extension = fiAttach.Extension;
 
-                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
+                    if (extension.ToLower() == ".jpg" || extension.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadimg1.PostedFile.InputStream);
@@ -355,30 +345,30 @@ public partial class register : System.Web.UI.Page
                             // apart in the same folder and in Temp.
                             ParsICTImage.ParsICTImage.IMG_ResizeBiGLit(FileUploadimg1, 732, 355,
                           @"\List_Images\Temp\",
-                          @"\List_Images\ImageGallery\", CompanyinfID.ToString()+ "img1");
+                          @"\List_Images\ImageGallery\", CompanyinfID+ "img1");
 
-                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID.ToString() + "img1" + pa);
+                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID + "img1" + extension);
 
 
 
                             DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                            SqlConnection ocmdstudentIOBannerImg = new SqlConnection(DBManager.DBConnection.Cnn);
-                            SqlCommand cmdstudentIOBannerImg = new SqlCommand();
+                            SqlConnection SqlConnectionCompanyInfImage = new SqlConnection(DBManager.DBConnection.Cnn);
+                            SqlCommand cmdCompanyInfImage = new SqlCommand();
                             SqlSt1 = " INSERT INTO WopowebCompanyInfImage ([WopowebCompanyInfImageID],[WopowebCompanyInfID],[WopowebCompanyInfImageFile],[WopowebCompanyInfImageFileType],[WopowebCompanyInfImageHint],[WopowebCompanyInfImageType]) " +
                                                    " VALUES (@WopowebCompanyInfImageID,@WopowebCompanyInfID,@WopowebCompanyInfImageFile,@WopowebCompanyInfImageFileType,@WopowebCompanyInfImageHint,@WopowebCompanyInfImageType) ";
-                            cmdstudentIOBannerImg.CommandText = SqlSt1;
-                            ocmdstudentIOBannerImg.Open();
-                            cmdstudentIOBannerImg.Connection = ocmdstudentIOBannerImg;
-                            cmdstudentIOBannerImg.CommandType = CommandType.Text;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID.ToString() + "-img1";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\ImageGallery\" + CompanyinfID.ToString()+ "img1";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = pa;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(this.TXTFileUploadimg1.Text);
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "2";
-                            cmdstudentIOBannerImg.ExecuteNonQuery();
-                            ocmdstudentIOBannerImg.Close();
-                            cmdstudentIOBannerImg.Dispose();
+                            cmdCompanyInfImage.CommandText = SqlSt1;
+                            SqlConnectionCompanyInfImage.Open();
+                            cmdCompanyInfImage.Connection = SqlConnectionCompanyInfImage;
+                            cmdCompanyInfImage.CommandType = CommandType.Text;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID + "-img1";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\ImageGallery\" + CompanyinfID+ "img1";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = extension;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(this.TXTFileUploadimg1.Text);
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "2";
+                            cmdCompanyInfImage.ExecuteNonQuery();
+                            SqlConnectionCompanyInfImage.Close();
+                            cmdCompanyInfImage.Dispose();
 
                         }
                     }
@@ -395,9 +385,9 @@ public partial class register : System.Web.UI.Page
                 {
                     FileInfo fiAttach = new FileInfo(FileUploadimg2.FileName);
 
-                    string pa = fiAttach.Extension;
+                    string extension = fiAttach.Extension;
 
-                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
+                    if (extension.ToLower() == ".jpg" || extension.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadimg2.PostedFile.InputStream);
@@ -414,30 +404,30 @@ public partial class register : System.Web.UI.Page
                             // ImageGallery folder.
                             ParsICTImage.ParsICTImage.IMG_ResizeBiGLit(FileUploadimg2, 732, 355,
                           @"\List_Images\Temp\",
-                          @"\List_Images\ImageGallery\", CompanyinfID.ToString() + "img2");
+                          @"\List_Images\ImageGallery\", CompanyinfID + "img2");
 
-                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID.ToString() + "img2" + pa);
+                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID + "img2" + extension);
 
 
 
                             DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                            SqlConnection ocmdstudentIOBannerImg = new SqlConnection(DBManager.DBConnection.Cnn);
-                            SqlCommand cmdstudentIOBannerImg = new SqlCommand();
+                            SqlConnection SqlConnectionCompanyInfImage = new SqlConnection(DBManager.DBConnection.Cnn);
+                            SqlCommand cmdCompanyInfImage = new SqlCommand();
                             SqlSt1 = " INSERT INTO WopowebCompanyInfImage ([WopowebCompanyInfImageID],[WopowebCompanyInfID],[WopowebCompanyInfImageFile],[WopowebCompanyInfImageFileType],[WopowebCompanyInfImageHint],[WopowebCompanyInfImageType]) " +
                                                    " VALUES (@WopowebCompanyInfImageID,@WopowebCompanyInfID,@WopowebCompanyInfImageFile,@WopowebCompanyInfImageFileType,@WopowebCompanyInfImageHint,@WopowebCompanyInfImageType) ";
-                            cmdstudentIOBannerImg.CommandText = SqlSt1;
-                            ocmdstudentIOBannerImg.Open();
-                            cmdstudentIOBannerImg.Connection = ocmdstudentIOBannerImg;
-                            cmdstudentIOBannerImg.CommandType = CommandType.Text;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID.ToString() + "-img2";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\ImageGallery\" + CompanyinfID.ToString() + "img2";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = pa;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadimg2.Text);
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "2";
-                            cmdstudentIOBannerImg.ExecuteNonQuery();
-                            ocmdstudentIOBannerImg.Close();
-                            cmdstudentIOBannerImg.Dispose();
+                            cmdCompanyInfImage.CommandText = SqlSt1;
+                            SqlConnectionCompanyInfImage.Open();
+                            cmdCompanyInfImage.Connection = SqlConnectionCompanyInfImage;
+                            cmdCompanyInfImage.CommandType = CommandType.Text;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID + "-img2";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\ImageGallery\" + CompanyinfID + "img2";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = extension;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadimg2.Text);
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "2";
+                            cmdCompanyInfImage.ExecuteNonQuery();
+                            SqlConnectionCompanyInfImage.Close();
+                            cmdCompanyInfImage.Dispose();
 
                         }
                     }
@@ -453,9 +443,9 @@ public partial class register : System.Web.UI.Page
                 {
                     FileInfo fiAttach = new FileInfo(FileUploadimgGroup.FileName);
 
-                    string pa = fiAttach.Extension;
+                    string extension = fiAttach.Extension;
 
-                    if (pa.ToLower() == ".jpg" || pa.ToLower() == ".jpeg")
+                    if (extension.ToLower() == ".jpg" || extension.ToLower() == ".jpeg")
                     {
                         System.Drawing.Image imgPhoto;
                         imgPhoto = System.Drawing.Image.FromStream(FileUploadimgGroup.PostedFile.InputStream);
@@ -472,32 +462,32 @@ public partial class register : System.Web.UI.Page
                         {
                             ParsICTImage.ParsICTImage.IMG_ResizeBiGLit(FileUploadimgGroup, 370, 293,
                           @"\List_Images\Temp\",
-                          @"\List_Images\Group\", CompanyinfID.ToString());
+                          @"\List_Images\Group\", CompanyinfID);
 
                             // The temp name matches the banner's; this works only because the
                             // banner's temp copy was already deleted.
-                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID.ToString() + pa);
+                            File.Delete(Server.MapPath(Request.ApplicationPath) + @"\List_Images\Temp\" + CompanyinfID + extension);
 
 
 
                             DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                            SqlConnection ocmdstudentIOBannerImg = new SqlConnection(DBManager.DBConnection.Cnn);
-                            SqlCommand cmdstudentIOBannerImg = new SqlCommand();
+                            SqlConnection SqlConnectionCompanyInfImage = new SqlConnection(DBManager.DBConnection.Cnn);
+                            SqlCommand cmdCompanyInfImage = new SqlCommand();
                             SqlSt1 = " INSERT INTO WopowebCompanyInfImage ([WopowebCompanyInfImageID],[WopowebCompanyInfID],[WopowebCompanyInfImageFile],[WopowebCompanyInfImageFileType],[WopowebCompanyInfImageHint],[WopowebCompanyInfImageType]) " +
                                                    " VALUES (@WopowebCompanyInfImageID,@WopowebCompanyInfID,@WopowebCompanyInfImageFile,@WopowebCompanyInfImageFileType,@WopowebCompanyInfImageHint,@WopowebCompanyInfImageType) ";
-                            cmdstudentIOBannerImg.CommandText = SqlSt1;
-                            ocmdstudentIOBannerImg.Open();
-                            cmdstudentIOBannerImg.Connection = ocmdstudentIOBannerImg;
-                            cmdstudentIOBannerImg.CommandType = CommandType.Text;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID.ToString() + "-Pic3";
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\Group\" + CompanyinfID.ToString();
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = pa;
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadimgGroup.Text);
-                            cmdstudentIOBannerImg.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "3";
-                            cmdstudentIOBannerImg.ExecuteNonQuery();
-                            ocmdstudentIOBannerImg.Close();
-                            cmdstudentIOBannerImg.Dispose();
+                            cmdCompanyInfImage.CommandText = SqlSt1;
+                            SqlConnectionCompanyInfImage.Open();
+                            cmdCompanyInfImage.Connection = SqlConnectionCompanyInfImage;
+                            cmdCompanyInfImage.CommandType = CommandType.Text;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageID", SqlDbType.NVarChar).Value = CompanyinfID + "-Pic3";
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFile", SqlDbType.NVarChar).Value = @"\List_Images\Group\" + CompanyinfID;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageFileType", SqlDbType.NVarChar).Value = extension;
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageHint", SqlDbType.NVarChar).Value = g.sqlinjection(TXTFileUploadimgGroup.Text);
+                            cmdCompanyInfImage.Parameters.Add("@WopowebCompanyInfImageType", SqlDbType.NVarChar).Value = "3";
+                            cmdCompanyInfImage.ExecuteNonQuery();
+                            SqlConnectionCompanyInfImage.Close();
+                            cmdCompanyInfImage.Dispose();
 
                         }
                     }
@@ -511,104 +501,104 @@ public partial class register : System.Web.UI.Page
                 if (TXTInsta.Text != "")
                 {
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection ocmdstudentIOSOCIALCo = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlCommand cmdstudentIOSOCIALCo = new SqlCommand();
+                    SqlConnection SqlConnectionCompanyInfSocial = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlCommand cmdCompanyInfSocial = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCompanyInfSocial ([WopowebCompanyInfSocialID],[WopowebCompanyInfID],[WopowebCompanyInfSocialAddress],[WopowebCompanyInfSocialType]) " +
                                  " VALUES (@WopowebCompanyInfSocialID,@WopowebCompanyInfID,@WopowebCompanyInfSocialAddress,@WopowebCompanyInfSocialType) ";
-                    cmdstudentIOSOCIALCo.CommandText = SqlSt1;
-                    ocmdstudentIOSOCIALCo.Open();
-                    cmdstudentIOSOCIALCo.Connection = ocmdstudentIOSOCIALCo;
-                    cmdstudentIOSOCIALCo.CommandType = CommandType.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-Insta";
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
+                    cmdCompanyInfSocial.CommandText = SqlSt1;
+                    SqlConnectionCompanyInfSocial.Open();
+                    cmdCompanyInfSocial.Connection = SqlConnectionCompanyInfSocial;
+                    cmdCompanyInfSocial.CommandType = CommandType.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-Insta";
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
                     // The address is stored as typed, without the sqlinjection call used on the
                     // other text fields.
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTInsta.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTInsta.Text;
                     // SocialType codes: 0 Insta, 1 Telegram, 2 FaceBook, 3 twitter, 4 Linkdin; the
                     // id suffix repeats the same network name.
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "0";
-                    cmdstudentIOSOCIALCo.ExecuteNonQuery();
-                    ocmdstudentIOSOCIALCo.Close();
-                    cmdstudentIOSOCIALCo.Dispose();
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "0";
+                    cmdCompanyInfSocial.ExecuteNonQuery();
+                    SqlConnectionCompanyInfSocial.Close();
+                    cmdCompanyInfSocial.Dispose();
                 }
                 if (TXTTelegram.Text != "")
                 {
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection ocmdstudentIOSOCIALCo = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlCommand cmdstudentIOSOCIALCo = new SqlCommand();
+                    SqlConnection SqlConnectionCompanyInfSocial = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlCommand cmdCompanyInfSocial = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCompanyInfSocial ([WopowebCompanyInfSocialID],[WopowebCompanyInfID],[WopowebCompanyInfSocialAddress],[WopowebCompanyInfSocialType]) " +
                                  " VALUES (@WopowebCompanyInfSocialID,@WopowebCompanyInfID,@WopowebCompanyInfSocialAddress,@WopowebCompanyInfSocialType) ";
-                    cmdstudentIOSOCIALCo.CommandText = SqlSt1;
-                    ocmdstudentIOSOCIALCo.Open();
-                    cmdstudentIOSOCIALCo.Connection = ocmdstudentIOSOCIALCo;
-                    cmdstudentIOSOCIALCo.CommandType = CommandType.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-Telegram";
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTTelegram.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "1";
-                    cmdstudentIOSOCIALCo.ExecuteNonQuery();
-                    ocmdstudentIOSOCIALCo.Close();
-                    cmdstudentIOSOCIALCo.Dispose();
+                    cmdCompanyInfSocial.CommandText = SqlSt1;
+                    SqlConnectionCompanyInfSocial.Open();
+                    cmdCompanyInfSocial.Connection = SqlConnectionCompanyInfSocial;
+                    cmdCompanyInfSocial.CommandType = CommandType.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-Telegram";
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTTelegram.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "1";
+                    cmdCompanyInfSocial.ExecuteNonQuery();
+                    SqlConnectionCompanyInfSocial.Close();
+                    cmdCompanyInfSocial.Dispose();
                 }
 
                 if (TXTFaceBook.Text != "")
                 {
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection ocmdstudentIOSOCIALCo = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlCommand cmdstudentIOSOCIALCo = new SqlCommand();
+                    SqlConnection SqlConnectionCompanyInfSocial = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlCommand cmdCompanyInfSocial = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCompanyInfSocial ([WopowebCompanyInfSocialID],[WopowebCompanyInfID],[WopowebCompanyInfSocialAddress],[WopowebCompanyInfSocialType]) " +
                                  " VALUES (@WopowebCompanyInfSocialID,@WopowebCompanyInfID,@WopowebCompanyInfSocialAddress,@WopowebCompanyInfSocialType) ";
-                    cmdstudentIOSOCIALCo.CommandText = SqlSt1;
-                    ocmdstudentIOSOCIALCo.Open();
-                    cmdstudentIOSOCIALCo.Connection = ocmdstudentIOSOCIALCo;
-                    cmdstudentIOSOCIALCo.CommandType = CommandType.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-FaceBook";
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTFaceBook.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "2";
-                    cmdstudentIOSOCIALCo.ExecuteNonQuery();
-                    ocmdstudentIOSOCIALCo.Close();
-                    cmdstudentIOSOCIALCo.Dispose();
+                    cmdCompanyInfSocial.CommandText = SqlSt1;
+                    SqlConnectionCompanyInfSocial.Open();
+                    cmdCompanyInfSocial.Connection = SqlConnectionCompanyInfSocial;
+                    cmdCompanyInfSocial.CommandType = CommandType.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-FaceBook";
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTFaceBook.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "2";
+                    cmdCompanyInfSocial.ExecuteNonQuery();
+                    SqlConnectionCompanyInfSocial.Close();
+                    cmdCompanyInfSocial.Dispose();
                 }
 
                 if (TXTtwitter.Text != "")
                 {
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection ocmdstudentIOSOCIALCo = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlCommand cmdstudentIOSOCIALCo = new SqlCommand();
+                    SqlConnection SqlConnectionCompanyInfSocial = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlCommand cmdCompanyInfSocial = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCompanyInfSocial ([WopowebCompanyInfSocialID],[WopowebCompanyInfID],[WopowebCompanyInfSocialAddress],[WopowebCompanyInfSocialType]) " +
                                  " VALUES (@WopowebCompanyInfSocialID,@WopowebCompanyInfID,@WopowebCompanyInfSocialAddress,@WopowebCompanyInfSocialType) ";
-                    cmdstudentIOSOCIALCo.CommandText = SqlSt1;
-                    ocmdstudentIOSOCIALCo.Open();
-                    cmdstudentIOSOCIALCo.Connection = ocmdstudentIOSOCIALCo;
-                    cmdstudentIOSOCIALCo.CommandType = CommandType.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-twitter";
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTtwitter.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "3";
-                    cmdstudentIOSOCIALCo.ExecuteNonQuery();
-                    ocmdstudentIOSOCIALCo.Close();
-                    cmdstudentIOSOCIALCo.Dispose();
+                    cmdCompanyInfSocial.CommandText = SqlSt1;
+                    SqlConnectionCompanyInfSocial.Open();
+                    cmdCompanyInfSocial.Connection = SqlConnectionCompanyInfSocial;
+                    cmdCompanyInfSocial.CommandType = CommandType.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-twitter";
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTtwitter.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "3";
+                    cmdCompanyInfSocial.ExecuteNonQuery();
+                    SqlConnectionCompanyInfSocial.Close();
+                    cmdCompanyInfSocial.Dispose();
                 }
 
                 if (TXTLinkdin.Text != "")
                 {
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection ocmdstudentIOSOCIALCo = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlCommand cmdstudentIOSOCIALCo = new SqlCommand();
+                    SqlConnection SqlConnectionCompanyInfSocial = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlCommand cmdCompanyInfSocial = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCompanyInfSocial ([WopowebCompanyInfSocialID],[WopowebCompanyInfID],[WopowebCompanyInfSocialAddress],[WopowebCompanyInfSocialType]) " +
                                  " VALUES (@WopowebCompanyInfSocialID,@WopowebCompanyInfID,@WopowebCompanyInfSocialAddress,@WopowebCompanyInfSocialType) ";
-                    cmdstudentIOSOCIALCo.CommandText = SqlSt1;
-                    ocmdstudentIOSOCIALCo.Open();
-                    cmdstudentIOSOCIALCo.Connection = ocmdstudentIOSOCIALCo;
-                    cmdstudentIOSOCIALCo.CommandType = CommandType.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-Linkdin";
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTLinkdin.Text;
-                    cmdstudentIOSOCIALCo.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "4";
-                    cmdstudentIOSOCIALCo.ExecuteNonQuery();
-                    ocmdstudentIOSOCIALCo.Close();
-                    cmdstudentIOSOCIALCo.Dispose();
+                    cmdCompanyInfSocial.CommandText = SqlSt1;
+                    SqlConnectionCompanyInfSocial.Open();
+                    cmdCompanyInfSocial.Connection = SqlConnectionCompanyInfSocial;
+                    cmdCompanyInfSocial.CommandType = CommandType.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialID", SqlDbType.NVarChar).Value = CompanyinfID + "-Linkdin";
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialAddress", SqlDbType.NVarChar).Value = TXTLinkdin.Text;
+                    cmdCompanyInfSocial.Parameters.Add("@WopowebCompanyInfSocialType", SqlDbType.NVarChar).Value = "4";
+                    cmdCompanyInfSocial.ExecuteNonQuery();
+                    SqlConnectionCompanyInfSocial.Close();
+                    cmdCompanyInfSocial.Dispose();
                 }
 
                 // Company statistics 
@@ -619,20 +609,20 @@ public partial class register : System.Web.UI.Page
                 // Dispose; the connection is opened again here. The command still holds the
                 // company parameters, and this SQL text only refers to the four added below.
                 cmdCompanyInf.CommandText = SqlSt1;
-                ocmdstudentIO.Open();
-                cmdCompanyInf.Connection = ocmdstudentIO;
+                SqlConnectionCompanyInf.Open();
+                cmdCompanyInf.Connection = SqlConnectionCompanyInf;
                 cmdCompanyInf.CommandType = CommandType.Text;
 
                 // The "-c2" and "-c1" suffixes keep the two counter rows for one company apart;
                 // types "0" and "1" each start at a count of 1.
                 cmdCompanyInf.Parameters.Add("@statisticsID", SqlDbType.NVarChar).Value = CompanyinfID + "-c2";
-                cmdCompanyInf.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
+                cmdCompanyInf.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
                 cmdCompanyInf.Parameters.Add("@statisticsType", SqlDbType.NChar).Value = "0";
                 cmdCompanyInf.Parameters.Add("@statisticsCount", SqlDbType.Int).Value = 1;
 
 
                 cmdCompanyInf.ExecuteNonQuery();
-                ocmdstudentIO.Close();
+                SqlConnectionCompanyInf.Close();
                 cmdCompanyInf.Dispose();
 
                 SqlCommand cmdCompanyInf2 = new SqlCommand();
@@ -646,7 +636,7 @@ public partial class register : System.Web.UI.Page
 
                 cmdCompanyInf2.CommandType = CommandType.Text;
                 cmdCompanyInf2.Parameters.Add("@statisticsID", SqlDbType.NVarChar).Value = CompanyinfID + "-c1";
-                cmdCompanyInf2.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
+                cmdCompanyInf2.Parameters.Add("@WopowebCompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
                 cmdCompanyInf2.Parameters.Add("@statisticsType", SqlDbType.NChar).Value = "1";
                 cmdCompanyInf2.Parameters.Add("@statisticsCount", SqlDbType.Int).Value = 1;
 
@@ -659,152 +649,152 @@ public partial class register : System.Web.UI.Page
                 //Ehrs WorkTime  
                 if (CHKCompanyInfDayTime1.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
 
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d1";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "1";
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d1";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "1";
                     // The start and end hours are stored as the dropdown values, with no check
                     // that start comes before end.
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime1From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime1To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime1From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime1To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
                 if (CHKCompanyInfDayTime2.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
 
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d2";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "2";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime2From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime2To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d2";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "2";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime2From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime2To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
                 if (CHKCompanyInfDayTime3.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
 
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d3";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "3";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime3From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime3To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d3";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "3";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime3From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime3To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
                 if (CHKCompanyInfDayTime4.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
 
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d4";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "4";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime4From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime4To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d4";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "4";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime4From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime4To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
                 if (CHKCompanyInfDayTime5.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
 
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d5";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "5";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime5From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime5To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d5";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "5";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime5From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime5To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
                 if (CHKCompanyInfDayTime6.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
 
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d6";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "6";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime6From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime6To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d6";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "6";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime6From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime6To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
                 if (CHKCompanyInfDayTime7.Checked == true)
                 {
-                    SqlCommand cmdCoInfDayTime0 = new SqlCommand();
+                    SqlCommand cmdCoInfDayTime = new SqlCommand();
                     SqlSt1 = " INSERT INTO WopowebCoInfDayTime ([CoInfDayTimeID],[CoInfDayTimeCoID],[CoInfDayTime],[CoInfDayTimeStart],[CoInfDayTimeEnd]) " +
                                                          " VALUES (@CoInfDayTimeID,@CoInfDayTimeCoID,@CoInfDayTime,@CoInfDayTimeStart,@CoInfDayTimeEnd)";
-                    cmdCoInfDayTime0.CommandText = SqlSt1;
+                    cmdCoInfDayTime.CommandText = SqlSt1;
                     DBManager.DBConnection.Cnn = Server.MapPath(Request.ApplicationPath);
-                    SqlConnection SqlConnectionCoInfDayTime0 = new SqlConnection(DBManager.DBConnection.Cnn);
-                    SqlConnectionCoInfDayTime0.Open();
-                    cmdCoInfDayTime0.Connection = SqlConnectionCoInfDayTime0;
-                    cmdCoInfDayTime0.CommandType = CommandType.Text;
+                    SqlConnection SqlConnectionCoInfDayTime = new SqlConnection(DBManager.DBConnection.Cnn);
+                    SqlConnectionCoInfDayTime.Open();
+                    cmdCoInfDayTime.Connection = SqlConnectionCoInfDayTime;
+                    cmdCoInfDayTime.CommandType = CommandType.Text;
 
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d7";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "7";
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime7From.SelectedValue.ToString();
-                    cmdCoInfDayTime0.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime7To.SelectedValue.ToString();
-                    cmdCoInfDayTime0.ExecuteNonQuery();
-                    SqlConnectionCoInfDayTime0.Close();
-                    cmdCoInfDayTime0.Dispose();
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeID", SqlDbType.NVarChar).Value = CompanyinfID + "-d7";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeCoID", SqlDbType.NVarChar).Value = CompanyinfID;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTime", SqlDbType.NVarChar).Value = "7";
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeStart", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime7From.SelectedValue;
+                    cmdCoInfDayTime.Parameters.Add("@CoInfDayTimeEnd", SqlDbType.NVarChar).Value = DrpCompanyInfDayTime7To.SelectedValue;
+                    cmdCoInfDayTime.ExecuteNonQuery();
+                    SqlConnectionCoInfDayTime.Close();
+                    cmdCoInfDayTime.Dispose();
                 }
 
                 Label2.Text = "اطلاعات ثبت شد";
@@ -814,7 +804,7 @@ public partial class register : System.Web.UI.Page
 
                 // Response.Redirect(string) ends the request with a ThreadAbortException; the
                 // catch below lets it pass, so the redirect still happens.
-                Response.Redirect("Final.aspx?Ad=" + ser1Count + "&Coid=" + cormpanyiinfoCusID);
+                Response.Redirect("Final.aspx?Ad=" + companyInfCode + "&Coid=" + coInfCustomerID);
 
             }
             catch (Exception registerException) when (!(registerException is System.Threading.ThreadAbortException))
@@ -823,7 +813,7 @@ public partial class register : System.Web.UI.Page
                     " DELETE FROM WopowebCompanyInfImage WHERE WopowebCompanyInfID = @CompanyInfID; DELETE FROM WopowebCompanyInfSocial WHERE WopowebCompanyInfID = @CompanyInfID;" +
                     " DELETE FROM WopowebCompanyInfstatistics WHERE WopowebCompanyInfID = @CompanyInfID; DELETE FROM WopowebCoInfDayTime WHERE CoInfDayTimeCoID = @CompanyInfID ",
                     new SqlConnection(DBManager.DBConnection.Cnn));
-                cmdUndo.Parameters.Add("@CustomerID", SqlDbType.NVarChar).Value = cormpanyiinfoCusID;
+                cmdUndo.Parameters.Add("@CustomerID", SqlDbType.NVarChar).Value = coInfCustomerID;
                 cmdUndo.Parameters.Add("@CompanyInfID", SqlDbType.NVarChar).Value = CompanyinfID;
                 Label2.Text = registerException.Message;
                 cmdUndo.Connection.Open();
