@@ -26,8 +26,7 @@ public partial class register : System.Web.UI.Page
             _users._UserLastIP = Request.UserHostAddress;
 
 
-            CuteEditor.Editor EditorCompanyInfDescription = new CuteEditor.Editor();
-            EditorCompanyInfDescription = (CuteEditor.Editor)LoadControl("../Admin/Editor.ascx");
+            CuteEditor.Editor EditorCompanyInfDescription = (CuteEditor.Editor)LoadControl("../Admin/Editor.ascx");
             EditorCompanyInfDescription.ID = "eCompanyInfDescription";
             eCompanyInfDescription = EditorCompanyInfDescription;
             EditorCompanyInfDescription.Width = Unit.Pixel(470);
@@ -41,7 +40,7 @@ public partial class register : System.Web.UI.Page
             if (!IsPostBack)
             try
             {
-                _companyCategories.FillDrpCompaniesCategories(drpCateGoryType, Convert.ToInt32(_users._UserCompanyID), _users._UserLevelID);
+                _companyCategories.FillDrpCompaniesCategories(drpCateGoryType, _users._UserCompanyID, _users._UserLevelID);
             }
             catch (Exception ex)
             {
@@ -176,8 +175,6 @@ public partial class register : System.Web.UI.Page
             if (FupCompanyPic.HasFile)
             {
 
-                _FilesAddress.Address = "..";
-
                 _FilesAddress.Address = _FilesAddress.Address + @"\Search\Upload\";
                 _FilesAddress.URL = _FilesAddress.URL + @"/Search/Upload/";
                 if (FupCompanyPic.PostedFile.ContentLength > (1024 * 1024))
@@ -186,8 +183,7 @@ public partial class register : System.Web.UI.Page
                 }
                 else
                 {
-                    string file_extension = "";
-                    file_extension = System.IO.Path.GetExtension(FupCompanyPic.FileName.ToString());
+                    string file_extension = System.IO.Path.GetExtension(FupCompanyPic.FileName);
                     if ((file_extension.ToLower() == ".jpg") || (file_extension.ToLower() == ".png"))
                     {
                         lbl_Msg.Text = FupCompanyPic.FileName;
@@ -253,7 +249,7 @@ public partial class register : System.Web.UI.Page
         if (_CompaniesList._Company._CompanyLogoImageUrl != "")
         {
             companyLogo.ImageUrl = _FilesAddress.URL +
-                                   Convert.ToString(_CompaniesList._Company._CompanyLogoImageUrl);
+                                   _CompaniesList._Company._CompanyLogoImageUrl;
         }
 
         if (companyLogo.ImageUrl != "")
@@ -494,7 +490,7 @@ public partial class register : System.Web.UI.Page
     {
         try
         {
-            string valResult = val(txtCompanyId.Text);
+            string valResult = ValidateCompanyId(txtCompanyId.Text);
             if (valResult != null)
             {
                 lbl_Msg.CssClass = "alertmessage";
@@ -521,7 +517,7 @@ public partial class register : System.Web.UI.Page
                 if (_CompaniesList._Company._CompanyLogoImageUrl != "")
                 {
                     companyLogo.ImageUrl = _FilesAddress.URL +
-                                           Convert.ToString(_CompaniesList._Company._CompanyLogoImageUrl);
+                                           _CompaniesList._Company._CompanyLogoImageUrl;
                 }
 
                 txtAddress.Text = _CompaniesList._Company._Address;
@@ -548,9 +544,9 @@ public partial class register : System.Web.UI.Page
             SaveLog.SaveLogSystem(searchException.ToString(), searchException.Message, @"..\\LogsApp.txt");
         }
     }
-    protected String val(String _txt)
+    protected String ValidateCompanyId(String companyId)
     {
-        if (_txt == "")
+        if (companyId == "")
         {
             return "شماره داکتر را وارد کنید";
         }
