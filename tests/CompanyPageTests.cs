@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 6 to 9: the company page, _101_Register/register.aspx.</summary>
+    /// <summary>The company page, _101_Register/register.aspx.</summary>
     [Collection("site")]
     public class CompanyPageTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 1 to 5: the sign-up form, its security code, its submit and its pictures.</summary>
+    /// <summary>The sign-up form, its security code, its submit and its pictures.</summary>
     [Collection("site")]
     public class SignUpTests
     {
