@@ -25,7 +25,7 @@ namespace BussinesRules._101_Register
                 using (System.Drawing.Image picture = System.Drawing.Image.FromStream(upload.PostedFile.InputStream))
                 using (EncoderParameters parameters = new EncoderParameters(1))
                 {
-                    parameters.Param[0] = new EncoderParameter(Encoder.Quality, (long)quality);
+                    parameters.Param[0] = new EncoderParameter(Encoder.Quality, quality);
                     ImageCodecInfo jpeg = ImageCodecInfo.GetImageEncoders().First(codec => codec.FormatID == ImageFormat.Jpeg.Guid);
                     picture.Save(path, jpeg, parameters);
                 }
